@@ -1,0 +1,127 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Security;
+
+namespace VallaVan
+{
+    /// <summary>
+    /// ComImport with FCanCreate means instances are created by the COM runtime from this class
+    /// GUID. ComSourceInterfaces names the events interface by its full name and ends it with the
+    /// double null the attribute expects.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("VallaVan._ISBSDKBaseClassExEvents\0\0"), Guid("F8827A48-FAD3-42DF-8C5D-1536D212728C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport()]
+    public class QUAVEDEXBaseClassExClass : ISBSDKBaseClassEx, QUAVEDEXBaseClassEx, _ISBSDKBaseClassExEvents_Event
+    {
+
+        /// <summary>
+        /// Each member is extern InternalCall, so the runtime forwards the call to the COM object
+        /// and there is no managed body to change. The DispId values must stay aligned with the
+        /// component.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        public virtual extern void QUAVEDEXAttach([In] int hWnd, [In] bool bSendXMLAnnotations);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        public virtual extern _SBCSDK_TOOL_TYPE QUAVEDEXGetToolType([In] int iPointerID);
+
+        /// <summary>
+        /// The colour comes back through three separate out parameters rather than one packed
+        /// value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        public virtual extern void QUAVEDEXGetToolColor([In] int iPointerID, out int red, out int green, out int blue);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        public virtual extern float QUAVEDEXGetToolOpacity([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        public virtual extern void QUAVEDEXGetToolFillColor([In] int iPointerID, out int red, out int green, out int blue);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+        public virtual extern float QUAVEDEXGetToolFillOpacity([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
+        public virtual extern int QUAVEDEXGetToolWidth([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
+        public virtual extern bool QUAVEDEXIsABoardConnected();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
+        public virtual extern int QUAVEDEXGetConnectedBoardCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
+        public virtual extern int QUAVEDEXGetBoardCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
+        public virtual extern bool QUAVEDEXIsBoardProjected([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+        public virtual extern int QUAVEDEXGetBoardNumberFromPointerID([In] int iPointerID);
+
+        /// <summary>
+        /// The bool result is returned alongside the four out parameters, so callers should check
+        /// it before relying on the version numbers.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+        public virtual extern bool QUAVEDEXGetSoftwareVersion(out int iMajor, out int iMinor, out int iUpdate, out int iBuild);
+
+        /// <summary>
+        /// QUAVEDEXDetach takes the same int handle type that was used for QUAVEDEXAttach.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+        public virtual extern void QUAVEDEXDetach([In] int hWnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern void QUAVEDEXGetDestinationWnd(out int hWnd);
+
+        /// <summary>
+        /// Takes the handle of a window that was attached, together with tool flags and a pointer
+        /// ID.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
+        public virtual extern void QUAVEDEXSetSendMouseEvents([In] int hAttachedWnd, [In] _SBCSDK_MOUSE_EVENT_FLAG iTools, [In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+        public virtual extern int QUAVEDEXGetCurrentBoard();
+
+        /// <summary>
+        /// Returns nothing, so any result has to arrive by another route, such as the tool-change
+        /// events.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
+        public virtual extern void QUAVEDEXGetCurrentTool();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(19)]
+        public virtual extern void QUAVEDEXRegisterDataMonitor();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
+        public virtual extern void SBDViTStartTrackerMode([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(21)]
+        public virtual extern void SBDViTStopTrackerMode([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(22)]
+        public virtual extern bool QUAVEDEXIsBoardDViT([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(23)]
+        public virtual extern _SBCSDK_BOARD_STATUS QUAVEDEXGetBoardStatus([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(24)]
+        public virtual extern bool QUAVEDEXIsConnected();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(25)]
+        public virtual extern _SBCSDK_MOUSE_STATE QUAVEDEXGetMouseState();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(26)]
+        public virtual extern void QUAVEDEXSetMouseState([In] _SBCSDK_MOUSE_STATE iMouseState);
+
+        /// <summary>
+        /// Also void; the mode is reported through OnDViTMultiPointerMode, which carries the same
+        /// board number.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(27)]
+        public virtual extern void QUAVEDEXGetMultiPointerMode([In] int iBoardNumber);
+    }
+}

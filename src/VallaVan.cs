@@ -1,0 +1,334 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace VallaVan
+{
+
+    /// <summary>
+    /// This Guid identifies the COM class this wrapper binds to.
+    /// </summary>
+    [Guid("F134CF0C-9C05-4277-B67D-A25E3030271D")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("VallaVan._ISBSDKBaseClass2Events\0VallaVan._ISBSDKBaseClass2HoverEvents\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class QUAVEDEXBaseClass2Class : ISBSDKBaseClass2, QUAVEDEXBaseClass2, _ISBSDKBaseClass2Events_Event, _ISBSDKBaseClass2HoverEvents_Event
+    {
+
+        /// <summary>
+        /// Every extern here has no managed body. The runtime supplies the call into the COM
+        /// object, so the parameter types, their order and the return type must match the server's
+        /// type library. A mismatch corrupts the call rather than raising a compile error.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1)]
+        public virtual extern void QUAVEDEXAttach([In] int hWnd, [In] bool bSendXMLAnnotations);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(2)]
+        public virtual extern void QUAVEDEXAttachWithMsgWnd([In] int hWnd, [In] bool bSendXMLAnnotations, [In] int hWndProcessData);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(3)]
+        public virtual extern void QUAVEDEXDetach([In] int hWnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(4)]
+        public virtual extern int QUAVEDEXGetXYDestinationWnd();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(5)]
+        public virtual extern void QUAVEDEXProcessData();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(6)]
+        public virtual extern _SBCSDK_TOOL_TYPE QUAVEDEXGetToolType([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(7)]
+        public virtual extern void QUAVEDEXGetToolColor([In] int iPointerID, out int red, out int green, out int blue);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(8)]
+        public virtual extern float QUAVEDEXGetToolOpacity([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(9)]
+        public virtual extern void QUAVEDEXGetToolFillColor([In] int iPointerID, out int red, out int green, out int blue);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(10)]
+        public virtual extern float QUAVEDEXGetToolFillOpacity([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(11)]
+        public virtual extern int QUAVEDEXGetToolWidth([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(12)]
+        public virtual extern bool QUAVEDEXIsABoardConnected();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(13)]
+        public virtual extern int QUAVEDEXGetConnectedBoardCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(14)]
+        public virtual extern int QUAVEDEXGetBoardCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(15)]
+        public virtual extern bool QUAVEDEXIsBoardProjected([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(16)]
+        public virtual extern int QUAVEDEXGetBoardNumberFromPointerID([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(17)]
+        public virtual extern bool QUAVEDEXGetSoftwareVersion(out int iMajor, out int iMinor, out int iUpdate, out int iBuild);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(18)]
+        public virtual extern int QUAVEDEXGetCurrentBoard();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(19)]
+        public virtual extern void QUAVEDEXGetCurrentTool();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(20)]
+        public virtual extern void QUAVEDEXSetSendMouseEvents([In] int hAttachedWnd, [In] _SBCSDK_MOUSE_EVENT_FLAG iTools, [In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(21)]
+        public virtual extern void QUAVEDEXSetSendXMLToolChanges([In] bool bSendXMLToolChanges);
+
+        /// <summary>
+        /// The returned BSTR is converted to a managed string by the interop marshaller, so the
+        /// caller never frees native memory for it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(22)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string QUAVEDEXGetXMLToolStr([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(23)]
+        public virtual extern _SBCSDK_BOARD_STATUS QUAVEDEXGetBoardStatus([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(24)]
+        public virtual extern bool QUAVEDEXIsConnected();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(25)]
+        public virtual extern void QUAVEDEXGetMultiPointerMode([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(26)]
+        public virtual extern void QUAVEDEXSetMultiPointerMode([In] int iBoardNumber, [In] bool bOn);
+
+        /// <summary>
+        /// The marshaller converts the managed string to a BSTR for the length of this call only.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(27)]
+        public virtual extern void QUAVEDEXSetToolXMLStr([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLTool);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(28)]
+        public virtual extern void QUAVEDEXRegisterProjectedWindowByName([In, MarshalAs(UnmanagedType.BStr)] string bstrWindowTitle, [In] bool bSendXMLAnnotations);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(29)]
+        public virtual extern _SBCSDK_PEN_TRAY_TOOL QUAVEDEXGetPenTrayToolType([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(30)]
+        public virtual extern void QUAVEDEXRegisterDataMonitor();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(31)]
+        public virtual extern _SBCSDK_MOUSE_STATE QUAVEDEXGetMouseState();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(32)]
+        public virtual extern void QUAVEDEXSetMouseState([In] _SBCSDK_MOUSE_STATE mouseState);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(33)]
+        public virtual extern bool QUAVEDEXIsBoardDViT([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(35)]
+        public virtual extern void QUAVEDEXSetDViTTrackerMode([In] int iBoardNumber, [In] bool bOn);
+    }
+
+    [Guid("924355F8-42C0-49E9-93DE-16498E75177C")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("VallaVan._ISBSDKBaseClass2_2Events\0\0")]
+    [ComImport]
+    public class QUAVEDEXBaseClass2_2Class : ISBSDKBaseClass2_2, QUAVEDEXBaseClass2_2, _ISBSDKBaseClass2_2Events_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1)]
+        public virtual extern void QUAVEDEXAttach([In] int hWnd, [In] bool bSendXMLAnnotations);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(2)]
+        public virtual extern void QUAVEDEXAttachWithMsgWnd([In] int hWnd, [In] bool bSendXMLAnnotations, [In] int hWndProcessData);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(3)]
+        public virtual extern void QUAVEDEXDetach([In] int hWnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(4)]
+        public virtual extern int QUAVEDEXGetXYDestinationWnd();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(5)]
+        public virtual extern void QUAVEDEXProcessData();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(6)]
+        public virtual extern _SBCSDK_TOOL_TYPE QUAVEDEXGetToolType([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(7)]
+        public virtual extern void QUAVEDEXGetToolColor([In] int iPointerID, out int red, out int green, out int blue);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(8)]
+        public virtual extern float QUAVEDEXGetToolOpacity([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(9)]
+        public virtual extern void QUAVEDEXGetToolFillColor([In] int iPointerID, out int red, out int green, out int blue);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(10)]
+        public virtual extern float QUAVEDEXGetToolFillOpacity([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(11)]
+        public virtual extern int QUAVEDEXGetToolWidth([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(12)]
+        public virtual extern bool QUAVEDEXIsABoardConnected();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(13)]
+        public virtual extern int QUAVEDEXGetConnectedBoardCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(14)]
+        public virtual extern int QUAVEDEXGetBoardCount();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(15)]
+        public virtual extern bool QUAVEDEXIsBoardProjected([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(16)]
+        public virtual extern int QUAVEDEXGetBoardNumberFromPointerID([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(17)]
+        public virtual extern bool QUAVEDEXGetSoftwareVersion(out int iMajor, out int iMinor, out int iUpdate, out int iBuild);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(18)]
+        public virtual extern int QUAVEDEXGetCurrentBoard();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(19)]
+        public virtual extern void QUAVEDEXGetCurrentTool();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(20)]
+        public virtual extern void QUAVEDEXSetSendMouseEvents([In] int hAttachedWnd, [In] _SBCSDK_MOUSE_EVENT_FLAG iTools, [In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(21)]
+        public virtual extern void QUAVEDEXSetSendXMLToolChanges([In] bool bSendXMLToolChanges);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(22)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string QUAVEDEXGetXMLToolStr([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(23)]
+        public virtual extern _SBCSDK_BOARD_STATUS QUAVEDEXGetBoardStatus([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(24)]
+        public virtual extern bool QUAVEDEXIsConnected();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(25)]
+        public virtual extern void QUAVEDEXGetMultiPointerMode([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(26)]
+        public virtual extern void QUAVEDEXSetMultiPointerMode([In] int iBoardNumber, [In] bool bOn);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(27)]
+        public virtual extern void QUAVEDEXSetToolXMLStr([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLTool);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(28)]
+        public virtual extern void QUAVEDEXRegisterProjectedWindowByName([In, MarshalAs(UnmanagedType.BStr)] string bstrWindowTitle, [In] bool bSendXMLAnnotations);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(29)]
+        public virtual extern _SBCSDK_PEN_TRAY_TOOL QUAVEDEXGetPenTrayToolType([In] int iPointerID);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(30)]
+        public virtual extern void QUAVEDEXRegisterDataMonitor();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(31)]
+        public virtual extern _SBCSDK_MOUSE_STATE QUAVEDEXGetMouseState();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(32)]
+        public virtual extern void QUAVEDEXSetMouseState([In] _SBCSDK_MOUSE_STATE mouseState);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(33)]
+        public virtual extern bool QUAVEDEXIsBoardDViT([In] int iBoardNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(35)]
+        public virtual extern void QUAVEDEXSetDViTTrackerMode([In] int iBoardNumber, [In] bool bOn);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(36)]
+        public virtual extern void QUAVEDEXSendMultiPointContacts([In] bool bOn);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(37)]
+        public virtual extern void QUAVEDEXGetContactData(
+            [In] int iIndex, 
+            out int hWnd, 
+            out _SBCSDK_CONTACT_STATE iState, 
+            out int lTimeStamp, out int iId, 
+            out float fX, 
+            out float fY, 
+            out float fVelocityX, 
+            out float fVelocityY, 
+            out float fWidth, 
+            out float fHeight, 
+            out float fPCAAngle, 
+            out float fIntensity, 
+            out float fPCAWidth, 
+            out float fPCAHeight);
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace VallaVan
+{
+	/// <summary>
+	/// Handler for DispId 30, receiving the pointer ID.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _ISBSDKBaseClass2_2Events_OnKeyboardEventHandler([In] int iPointerID);
+}

@@ -1,0 +1,10 @@
+namespace VallaVan
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Mirrors OnGestureMove; parameter order must match the interface exactly.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2_3Events_OnGestureMoveEventHandler([In] int iGestureId, [In] int hWnd, [In] _SBCSDK_GESTURE_TYPE iType, [In] int x, [In] int y, [In] float fRotation, [In] float fScale);
+}

@@ -1,0 +1,10 @@
+namespace VallaVan
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Managed handler for OnMiddleMouse; the pointer ID is the only argument.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2_3Events_OnMiddleMouseEventHandler([In] int iPointerID);
+}
