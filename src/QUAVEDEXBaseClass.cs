@@ -999,6 +999,28 @@ namespace VallaVan
 			m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
 		}
 		/// <summary>
+		/// Tears down every connection at once: unadvises each helper's cookie, releases the
+		/// connection point and clears both fields, so a later add starts afresh. Nothing is done
+		/// when no handler is attached.
+		/// </summary>
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ISBSDKBaseClass2_4WindowStateEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
+		/// <summary>
 		/// Dispose runs the finalizer's teardown at once, then suppresses the finalizer so the
 		/// garbage collector does not run it a second time.
 		/// </summary>
@@ -1346,6 +1368,28 @@ namespace VallaVan
 			m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
 		}
 		/// <summary>
+		/// Tears down every connection at once: unadvises each helper's cookie, releases the
+		/// connection point and clears both fields, so a later add starts afresh. Nothing is done
+		/// when no handler is attached.
+		/// </summary>
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ISBSDKBaseClass2_4PrivateEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
+		/// <summary>
 		/// Dispose runs the finalizer's teardown at once, then suppresses the finalizer so it does
 		/// not run again.
 		/// </summary>
@@ -1354,5 +1398,14 @@ namespace VallaVan
 			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
+	}
+
+	/// <summary>
+	/// The type a client creates with new: the CoClass attribute makes new QUAVEDEXBaseClass() create
+	/// QUAVEDEXBaseClassClass, reached through ISBSDKBaseClass and its events.
+	/// </summary>
+	[ComImport, Guid("006EC885-2A99-4823-B6D2-9F86D6496C92"), CoClass(typeof(QUAVEDEXBaseClassClass))]
+	public interface QUAVEDEXBaseClass : ISBSDKBaseClass, _ISBSDKBaseClassEvents_Event
+	{
 	}
 }

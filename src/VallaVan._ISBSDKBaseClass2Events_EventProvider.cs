@@ -2273,6 +2273,28 @@ namespace VallaVan
             this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) pContainer, false);
         }
 
+        /// <summary>
+        /// Tears down every connection at once: unadvises each helper's cookie, releases the
+        /// connection point and clears both fields, so a later add starts afresh. Nothing is done
+        /// when no handler is attached.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ISBSDKBaseClass2Events_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose()
         {
             this.Finalize();

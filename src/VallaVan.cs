@@ -163,6 +163,210 @@ namespace VallaVan
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(35)]
         public virtual extern void QUAVEDEXSetDViTTrackerMode([In] int iBoardNumber, [In] bool bOn);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClass2Events_OnXYDownEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClass2Events_OnXYDownEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClass2Events_OnXYMoveEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClass2Events_OnXYMoveEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClass2Events_OnXYUpEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClass2Events_OnXYUpEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClass2Events_OnXYNonProjectedDownEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClass2Events_OnXYNonProjectedDownEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClass2Events_OnXYNonProjectedMoveEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClass2Events_OnXYNonProjectedMoveEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClass2Events_OnXYNonProjectedUpEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClass2Events_OnXYNonProjectedUpEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClass2Events_OnXMLAnnotationEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClass2Events_OnXMLAnnotationEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClass2Events_OnNoToolEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClass2Events_OnNoToolEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnPen([In] _ISBSDKBaseClass2Events_OnPenEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnPen([In] _ISBSDKBaseClass2Events_OnPenEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnEraser([In] _ISBSDKBaseClass2Events_OnEraserEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClass2Events_OnEraserEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClass2Events_OnRectangleEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClass2Events_OnRectangleEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnLine([In] _ISBSDKBaseClass2Events_OnLineEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnLine([In] _ISBSDKBaseClass2Events_OnLineEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnCircle([In] _ISBSDKBaseClass2Events_OnCircleEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClass2Events_OnCircleEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnPrint([In] _ISBSDKBaseClass2Events_OnPrintEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClass2Events_OnPrintEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnNext([In] _ISBSDKBaseClass2Events_OnNextEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnNext([In] _ISBSDKBaseClass2Events_OnNextEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClass2Events_OnPreviousEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClass2Events_OnPreviousEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnClear([In] _ISBSDKBaseClass2Events_OnClearEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnClear([In] _ISBSDKBaseClass2Events_OnClearEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnBoardStatusChange([In] _ISBSDKBaseClass2Events_OnBoardStatusChangeEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnBoardStatusChange([In] _ISBSDKBaseClass2Events_OnBoardStatusChangeEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXMLToolChange([In] _ISBSDKBaseClass2Events_OnXMLToolChangeEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXMLToolChange([In] _ISBSDKBaseClass2Events_OnXMLToolChangeEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClass2Events_OnXYDownRawEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClass2Events_OnXYDownRawEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClass2Events_OnXYMoveRawEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClass2Events_OnXYMoveRawEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClass2Events_OnXYUpRawEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClass2Events_OnXYUpRawEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClass2Events_OnDViTTrackerDataEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClass2Events_OnDViTTrackerDataEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2Events_OnDViTRawWidthHeightEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2Events_OnDViTRawWidthHeightEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2Events_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2Events_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2Events_OnDViTMultiPointerModeEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2Events_OnDViTMultiPointerModeEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClass2Events_OnRightMouseEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClass2Events_OnRightMouseEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClass2Events_OnMiddleMouseEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClass2Events_OnMiddleMouseEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClass2Events_OnFloatMouseEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClass2Events_OnFloatMouseEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClass2Events_OnKeyboardEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClass2Events_OnKeyboardEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnMouseStateChange([In] _ISBSDKBaseClass2Events_OnMouseStateChangeEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnMouseStateChange([In] _ISBSDKBaseClass2Events_OnMouseStateChangeEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYHover([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYHover([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYNonProjectedHover([In] _ISBSDKBaseClass2HoverEvents_OnXYNonProjectedHoverEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYNonProjectedHover([In] _ISBSDKBaseClass2HoverEvents_OnXYNonProjectedHoverEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnXYHoverRaw([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverRawEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnXYHoverRaw([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverRawEventHandler A_1);
     }
 
     [Guid("924355F8-42C0-49E9-93DE-16498E75177C")]
@@ -330,5 +534,75 @@ namespace VallaVan
             out float fIntensity, 
             out float fPCAWidth, 
             out float fPCAHeight);
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYDownEventHandler OnXYDown;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYMoveEventHandler OnXYMove;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYUpEventHandler OnXYUp;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYNonProjectedDownEventHandler OnXYNonProjectedDown;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYNonProjectedMoveEventHandler OnXYNonProjectedMove;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYNonProjectedUpEventHandler OnXYNonProjectedUp;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXMLAnnotationEventHandler OnXMLAnnotation;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnNoToolEventHandler OnNoTool;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnPenEventHandler OnPen;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnEraserEventHandler OnEraser;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnRectangleEventHandler OnRectangle;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnLineEventHandler OnLine;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnCircleEventHandler OnCircle;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnPrintEventHandler OnPrint;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnNextEventHandler OnNext;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnPreviousEventHandler OnPrevious;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnClearEventHandler OnClear;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnBoardStatusChangeEventHandler OnBoardStatusChange;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXMLToolChangeEventHandler OnXMLToolChange;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYDownRawEventHandler OnXYDownRaw;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYMoveRawEventHandler OnXYMoveRaw;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYUpRawEventHandler OnXYUpRaw;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnDViTTrackerDataEventHandler OnDViTTrackerData;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnDViTRawWidthHeightEventHandler OnDViTRawWidthHeight;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnDViTAspectRatioAndDeltaAnglesEventHandler OnDViTAspectRatioAndDeltaAngles;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnDViTMultiPointerModeEventHandler OnDViTMultiPointerMode;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnRightMouseEventHandler OnRightMouse;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnMiddleMouseEventHandler OnMiddleMouse;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnFloatMouseEventHandler OnFloatMouse;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnKeyboardEventHandler OnKeyboard;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnMouseStateChangeEventHandler OnMouseStateChange;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYHoverEventHandler OnXYHover;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYNonProjectedHoverEventHandler OnXYNonProjectedHover;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnXYHoverRawEventHandler OnXYHoverRaw;
+
+        public virtual extern event _ISBSDKBaseClass2_2Events_OnMultiPointContactEventHandler OnMultiPointContact;
     }
 }

@@ -139,8 +139,7 @@ namespace VallaVan
     }
 
     /// <summary>
-    /// These delegates are hidden from COM and are used only for managed event subscription. There
-    /// is none for the XY, XML or raw events.
+    /// These delegates are hidden from COM and are used only for managed event subscription.
     /// </summary>
     [ComVisible(false)]
     public delegate void _ISBSDKBaseClass2Events_OnNoToolEventHandler([In] int iPointerID);
@@ -201,4 +200,37 @@ namespace VallaVan
 
     [ComVisible(false)]
     public delegate void _ISBSDKBaseClass2Events_OnMouseStateChangeEventHandler([In] _SBCSDK_MOUSE_STATE mouseState);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXMLAnnotationEventHandler([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLAnnotation);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXMLToolChangeEventHandler([In] int iBoardNumber, [In, MarshalAs(UnmanagedType.BStr)] string bstrXMLTool);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYDownEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYDownRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYMoveEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYMoveRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYNonProjectedDownEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYNonProjectedMoveEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYNonProjectedUpEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYUpEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2Events_OnXYUpRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
 }

@@ -30,4 +30,13 @@ namespace VallaVan
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void OnXYHoverRaw([In] int x, [In] int y, [In] int z, [In] int iPointerID);
 	}
+
+	[ComVisible(false)]
+	public delegate void _ISBSDKBaseClass2HoverEvents_OnXYHoverEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+	[ComVisible(false)]
+	public delegate void _ISBSDKBaseClass2HoverEvents_OnXYHoverRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+	[ComVisible(false)]
+	public delegate void _ISBSDKBaseClass2HoverEvents_OnXYNonProjectedHoverEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
 }

@@ -1859,6 +1859,28 @@ namespace VallaVan
 			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)RCWContainingSource);
 		}
 
+		/// <summary>
+		/// Tears down every connection at once: unadvises each helper's cookie, releases the
+		/// connection point and clears both fields, so a later add starts afresh. Nothing is done
+		/// when no handler is attached.
+		/// </summary>
+		private void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ISBSDKBaseClass2_2Events_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			Finalize();

@@ -2188,6 +2188,24 @@ internal sealed class _ISBSDKBaseClass2_3Events_EventProvider : _ISBSDKBaseClass
   m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container);
  }
 
+ /// <summary>
+ /// Tears down every connection at once: unadvises each helper's cookie, releases the
+ /// connection point and clears both fields, so a later add starts afresh. Nothing is done
+ /// when no handler is attached.
+ /// </summary>
+ private void Finalize() {
+  lock (this) {
+   if (m_ConnectionPoint != null) {
+    foreach (_ISBSDKBaseClass2_3Events_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+     m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+    }
+    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+    m_ConnectionPoint = null;
+    m_aEventSinkHelpers = null;
+   }
+  }
+ }
+
  public void Dispose() {
   Finalize();
   // After the explicit cleanup, SuppressFinalize stops the garbage collector from running the

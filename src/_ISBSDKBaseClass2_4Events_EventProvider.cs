@@ -1807,6 +1807,24 @@ namespace VallaVan {
 		}
 
 		/// <summary>
+		/// Tears down every connection at once: unadvises each helper's cookie, releases the
+		/// connection point and clears both fields, so a later add starts afresh. Nothing is done
+		/// when no handler is attached.
+		/// </summary>
+		private void Finalize() {
+			lock (this) {
+				if (m_ConnectionPoint != null) {
+					foreach (_ISBSDKBaseClass2_4Events_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+
+		/// <summary>
 		/// Calls Finalize directly, then SuppressFinalize keeps the garbage collector from calling
 		/// it a second time for this object.
 		/// </summary>

@@ -1039,6 +1039,28 @@ namespace VallaVan
                         new WeakReference((ComTypes.IConnectionPointContainer) container, false);
         }
         /// <summary>
+        /// Tears down every connection at once: unadvises each helper's cookie, releases the
+        /// connection point and clears both fields, so a later add starts afresh. Nothing is done
+        /// when no handler is attached.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ISBSDKBaseClassEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// Runs Finalize explicitly, then tells the GC not to call it again, so that work runs only
         /// once.
         /// </summary>

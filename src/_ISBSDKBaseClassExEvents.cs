@@ -182,4 +182,31 @@ namespace VallaVan
 
     [ComVisible(false)]
     public delegate void _ISBSDKBaseClassExEvents_OnXMLAnnotationEventHandler([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLAnnotation);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYDownEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYDownRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYMoveEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYMoveRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYNonProjectedDownEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYNonProjectedMoveEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYNonProjectedUpEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYUpEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClassExEvents_OnXYUpRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
 }

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace VallaVan
+{
+	/// <summary>
+	/// Handler for DispId 34, receiving x, y, z and the pointer ID.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _ISBSDKBaseClass2_2Events_OnXYHoverRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+}

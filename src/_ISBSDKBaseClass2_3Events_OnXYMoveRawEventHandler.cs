@@ -1,0 +1,10 @@
+namespace VallaVan
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Managed handler for OnXYMoveRaw; receives x, y, z and the pointer ID.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _ISBSDKBaseClass2_3Events_OnXYMoveRawEventHandler([In] int x, [In] int y, [In] int z, [In] int iPointerID);
+}

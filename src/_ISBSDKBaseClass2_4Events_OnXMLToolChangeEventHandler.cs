@@ -1,0 +1,10 @@
+namespace VallaVan
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// This member supports the board SDK event infrastructure and is not intended to be used directly from your code.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _ISBSDKBaseClass2_4Events_OnXMLToolChangeEventHandler([In] int iBoardNumber, [In] [MarshalAs(UnmanagedType.BStr)] string bstrXMLTool);
+}

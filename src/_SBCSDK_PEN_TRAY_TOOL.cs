@@ -1,0 +1,6 @@
+namespace VallaVan
+{
+    public enum _SBCSDK_PEN_TRAY_TOOL
+    {
+    }
+}

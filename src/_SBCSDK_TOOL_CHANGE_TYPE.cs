@@ -1,0 +1,6 @@
+namespace VallaVan
+{
+    public enum _SBCSDK_TOOL_CHANGE_TYPE
+    {
+    }
+}
