@@ -2,18 +2,21 @@
 // coclass ids: Start() registers it with the class activation stand-in (ole32.c), so that
 // new QUAVEDEXBaseClass…() reaches this object through COM. It is a plain model of boards, pointers
 // and their tools, attached windows and modes: getters read it and setters change it. A test's or
-// the example's own calls on it (AddBoard, PickUp, Touch) play the device. The licence check is
-// never passed: UnlockAPI and the calls behind it are always refused.
+// the example's own calls on it (AddBoard, PickUp, Touch, Raise) play the device. It serves one
+// connection point for each events interface, keyed by that interface's Guid, and raises events to
+// the sinks advised there. The licence check is never passed: UnlockAPI and the calls behind it are
+// always refused.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace VallaVan.Stubs
 {
     public class BoardDriver : ISBSDKBaseClass, ISBSDKBaseClass2, ISBSDKBaseClass2_2, ISBSDKBaseClass2_3, ISBSDKBaseClass2_4,
         ISBSDKBaseClass2_4_AppSettings, ISBSDKBaseClass2_4_Private, ISBSDKBaseClass2_4_SendToolChanges,
-        ISBSDKBaseClass2_4_VideoCapture, ISBSDKBaseClassEx
+        ISBSDKBaseClass2_4_VideoCapture, ISBSDKBaseClassEx, IConnectionPointContainer
     {
         /// <summary>CLASS_E_NOTLICENSED: the answer to every call behind the licence check.</summary>
         public const int NotLicensed = unchecked((int)0x80040112);
@@ -48,6 +51,12 @@ namespace VallaVan.Stubs
             public bool SendXMLAnnotations;
         }
 
+        public readonly Dictionary<Guid, ConnectionPoint> ConnectionPoints = new[]
+        {
+            typeof(_ISBSDKBaseClassEvents), typeof(_ISBSDKBaseClassExEvents), typeof(_ISBSDKBaseClass2Events),
+            typeof(_ISBSDKBaseClass2HoverEvents), typeof(_ISBSDKBaseClass2_2Events), typeof(_ISBSDKBaseClass2_3Events),
+            typeof(_ISBSDKBaseClass2_4Events), typeof(_ISBSDKBaseClass2_4WindowStateEvents), typeof(_ISBSDKBaseClass2_4PrivateEvents),
+        }.ToDictionary(events => events.GUID, events => new ConnectionPoint(events));
         public readonly List<Board> Boards = new List<Board>();
         public readonly Dictionary<int, Pointer> Pointers = new Dictionary<int, Pointer>();
         public readonly List<Contact> Contacts = new List<Contact>();
@@ -75,15 +84,34 @@ namespace VallaVan.Stubs
             return board;
         }
 
-        /// <summary>Pointer pointerID of board number picks up a tool, which becomes the board's current one.</summary>
-        public Pointer PickUp(int board, int pointerID, _SBCSDK_TOOL_TYPE toolType)
+        /// <summary>
+        /// Pointer pointerID of board number picks up a tool, named as its event is ("Pen" for OnPen), which
+        /// becomes the board's current one; the tool event is raised.
+        /// </summary>
+        public Pointer PickUp(int board, int pointerID, string tool, _SBCSDK_TOOL_TYPE toolType = default)
         {
             if (!Pointers.TryGetValue(pointerID, out Pointer pointer))
                 Pointers[pointerID] = pointer = new Pointer();
             pointer.Board = board;
+            pointer.Tool = tool;
             pointer.ToolType = toolType;
             currentBoard = board;
+            RaiseAll("On" + tool, pointerID);
             return pointer;
+        }
+
+        /// <summary>Raises an event to every sink advised on TEvents' connection point.</summary>
+        public void Raise<TEvents>(Action<TEvents> raise)
+        {
+            foreach (TEvents sink in ConnectionPoints[typeof(TEvents).GUID].Sinks)
+                raise(sink);
+        }
+
+        /// <summary>Raises the named event on every connection point whose interface has it.</summary>
+        void RaiseAll(string name, params object[] arguments)
+        {
+            foreach (ConnectionPoint point in ConnectionPoints.Values)
+                point.Raise(name, arguments);
         }
 
         /// <summary>A contact on the board, handed out by QUAVEDEXGetContactData at the next index.</summary>
@@ -168,8 +196,11 @@ namespace VallaVan.Stubs
 
         public void QUAVEDEXSendToolChanges(_SBCSDK_TOOL_CHANGE_TYPE iSendToolChanges) => ToolChanges = iSendToolChanges;
 
+        /// <summary>Answers with the tool event of each pointer's current tool.</summary>
         public void QUAVEDEXGetCurrentTool()
         {
+            foreach (KeyValuePair<int, Pointer> pointer in Pointers.ToList())
+                RaiseAll("On" + pointer.Value.Tool, pointer.Key);
         }
 
         // Boards.
@@ -212,8 +243,11 @@ namespace VallaVan.Stubs
             height = board.Height;
         }
 
+        /// <summary>Answers with OnBoardCapabilities: the board's value of the capability, 0 where it has none.</summary>
         public void QUAVEDEXGetBoardCapabilities(int iBoardNumber, _SBCSDK_BOARD_CAPABILITIES iCapability)
         {
+            BoardAt(iBoardNumber).Capabilities.TryGetValue(iCapability, out int value);
+            RaiseAll("OnBoardCapabilities", iBoardNumber, iCapability, value);
         }
 
         public void QUAVEDEXSetToReceiveProximityData(int iBoardNumber, bool bOn) => BoardAt(iBoardNumber).ProximityData = bOn;
@@ -226,9 +260,8 @@ namespace VallaVan.Stubs
 
         public void QUAVEDEXSetSendMouseEvents(int hAttachedWnd, _SBCSDK_MOUSE_EVENT_FLAG iTools, int iPointerID) => MouseEvents[(hAttachedWnd, iPointerID)] = iTools;
 
-        public void QUAVEDEXGetMultiPointerMode(int iBoardNumber)
-        {
-        }
+        /// <summary>Answers with OnDViTMultiPointerMode.</summary>
+        public void QUAVEDEXGetMultiPointerMode(int iBoardNumber) => RaiseAll("OnDViTMultiPointerMode", iBoardNumber, BoardAt(iBoardNumber).MultiPointerMode);
 
         public void QUAVEDEXSetMultiPointerMode(int iBoardNumber, bool bOn) => BoardAt(iBoardNumber).MultiPointerMode = bOn;
 
@@ -290,5 +323,16 @@ namespace VallaVan.Stubs
             bModelNumber = 0;
             Refuse();
         }
+
+        // Connection points.
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (!ConnectionPoints.TryGetValue(riid, out ConnectionPoint point))
+                throw new COMException("The board raises no such events.", ConnectionPoint.NoConnection);
+            ppCP = point.Find();
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotImplementedException();
     }
 }

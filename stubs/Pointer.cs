@@ -5,6 +5,7 @@ namespace VallaVan.Stubs
     public sealed class Pointer
     {
         public int Board;
+        public string Tool = "NoTool";
         public _SBCSDK_TOOL_TYPE ToolType;
         public _SBCSDK_PEN_TRAY_TOOL PenTrayTool;
         public int Red, Green, Blue;

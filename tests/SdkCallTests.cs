@@ -51,7 +51,7 @@ namespace VallaVan.Tests
         public void ThePointersToolIsReadAndItsXmlStringSet()
         {
             driver.AddBoard();
-            Pointer pen = driver.PickUp(1, 5, (_SBCSDK_TOOL_TYPE)1);
+            Pointer pen = driver.PickUp(1, 5, "Pen", (_SBCSDK_TOOL_TYPE)1);
             pen.Red = 255;
             pen.Green = 128;
             pen.Blue = 7;
@@ -88,8 +88,8 @@ namespace VallaVan.Tests
             first.Status = (_SBCSDK_BOARD_STATUS)3;
             (first.X, first.Y, first.Width, first.Height) = (10, 20, 1024, 768);
             driver.AddBoard().Connected = false;
-            driver.PickUp(1, 4, (_SBCSDK_TOOL_TYPE)1);
-            driver.PickUp(2, 8, (_SBCSDK_TOOL_TYPE)2);
+            driver.PickUp(1, 4, "Pen");
+            driver.PickUp(2, 8, "Eraser");
             driver.SoftwareVersion = new Version(11, 2, 3, 4);
             QUAVEDEXBaseClass2_4 sdk = new QUAVEDEXBaseClass2_4();
 
