@@ -65,9 +65,12 @@ namespace VallaVan.Tests
             public object Sdk, Provider;
             public ConnectionPoint Point;
 
+            /// <summary>A recording handler of the named event's delegate type.</summary>
+            public Delegate Handler(string name, List<object[]> calls) => Recorder(Source.EventInterface.GetMethod("add_" + name).GetParameters()[0].ParameterType, calls);
+
             public Delegate Add(string name, List<object[]> calls)
             {
-                Delegate handler = Recorder(Source.EventInterface.GetMethod("add_" + name).GetParameters()[0].ParameterType, calls);
+                Delegate handler = Handler(name, calls);
                 Source.EventInterface.GetMethod("add_" + name).Invoke(Provider, new object[] { handler });
                 return handler;
             }
@@ -111,7 +114,7 @@ namespace VallaVan.Tests
             Hooked hooked = Hook(events);
             string name = hooked.Source.Name;
             List<object[]> first = new List<object[]>(), second = new List<object[]>(), third = new List<object[]>();
-            hooked.Remove(name, Recorder(hooked.Source.EventInterface.GetMethod("add_" + name).GetParameters()[0].ParameterType, first));
+            hooked.Remove(name, hooked.Handler(name, first));
             Delegate firstHandler = hooked.Add(name, first), secondHandler = hooked.Add(name, second);
 
             hooked.Remove(name, firstHandler);
