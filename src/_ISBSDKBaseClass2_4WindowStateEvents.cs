@@ -6,19 +6,6 @@ using System.Runtime.InteropServices;
 namespace VallaVan
 {
     /// <summary>
-    /// Not visible to COM, so this delegate exists only for managed subscribers; its parameter list
-    /// must match the event it wraps, or the bridging sink cannot forward the call.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void _ISBSDKBaseClass2_4PrivateEvents_OnBubbleNotificationEventHandler([In] int iBoardNumber, [In] _SBCSDK_BUBBLE_NOTIFICATION_TYPE iNotification, [In] int lXPos, [In] int lYPos);
-
-    [ComVisible(false)]
-    public delegate void _ISBSDKBaseClass2_4PrivateEvents_OnMuteEventHandler([In] int iBoardNumber, [In] _SBCSDK_MUTE_DEVICE iDevice, [In] bool bMute);
-
-    [ComVisible(false)]
-    public delegate void _ISBSDKBaseClass2_4PrivateEvents_OnVolumeEventHandler([In] int iBoardNumber, [In] _SBCSDK_VOLUME_DEVICE iDevice, [In] float fVolume);
-
-    /// <summary>
     /// Dispatch-only source interface; COM calls members by DispId rather than vtable slot, so the
     /// DispId values are the contract and reordering methods is harmless.
     /// </summary>
