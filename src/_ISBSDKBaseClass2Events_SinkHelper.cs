@@ -128,7 +128,7 @@ namespace VallaVan
 		/// The four ints are forwarded in the order received, unchanged, with no range checks;
 		/// projected, non-projected and raw variants differ only in which delegate they reach.
 		/// </summary>
-		public void OnXYDown(int a, int b, int c, int d)
+		public void OnXYDown(int x, int y, int z, int iPointerID)
 		{
 			// A null field means no handler is registered, so the event is dropped silently and
 			// the caller gets no error. This null check followed by a separate invoke reads the
@@ -136,138 +136,138 @@ namespace VallaVan
 			// NullReferenceException here.
 			if (m_OnXYDownDelegate != null)
 			{
-				m_OnXYDownDelegate.Invoke(a, b, c, d);
+				m_OnXYDownDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
-		public void OnXYMove(int a, int b, int c, int d)
+		public void OnXYMove(int x, int y, int z, int iPointerID)
 		{
 			if (m_OnXYMoveDelegate != null)
 			{
-				m_OnXYMoveDelegate.Invoke(a, b, c, d);
+				m_OnXYMoveDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
-		public void OnXYUp(int a, int b, int c, int d)
+		public void OnXYUp(int x, int y, int z, int iPointerID)
 		{
 			if (m_OnXYUpDelegate != null)
 			{
-				m_OnXYUpDelegate.Invoke(a, b, c, d);
+				m_OnXYUpDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
-		public void OnXYNonProjectedDown(int a, int b, int c, int d)
+		public void OnXYNonProjectedDown(int x, int y, int z, int iPointerID)
 		{
 			if (m_OnXYNonProjectedDownDelegate != null)
 			{
-				m_OnXYNonProjectedDownDelegate.Invoke(a, b, c, d);
+				m_OnXYNonProjectedDownDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
-		public void OnXYNonProjectedMove(int a, int b, int c, int d)
+		public void OnXYNonProjectedMove(int x, int y, int z, int iPointerID)
 		{
 			if (m_OnXYNonProjectedMoveDelegate != null)
 			{
-				m_OnXYNonProjectedMoveDelegate.Invoke(a, b, c, d);
+				m_OnXYNonProjectedMoveDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
-		public void OnXYNonProjectedUp(int a, int b, int c, int d)
+		public void OnXYNonProjectedUp(int x, int y, int z, int iPointerID)
 		{
 			if (m_OnXYNonProjectedUpDelegate != null)
 			{
-				m_OnXYNonProjectedUpDelegate.Invoke(a, b, c, d);
+				m_OnXYNonProjectedUpDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
 		/// <summary>
 		/// The string may arrive null from COM; it is passed on as is, unvalidated.
 		/// </summary>
-		public void OnXMLAnnotation(string a)
+		public void OnXMLAnnotation(string bstrXMLAnnotation)
 		{
 			if (m_OnXMLAnnotationDelegate != null)
 			{
-				m_OnXMLAnnotationDelegate.Invoke(a);
+				m_OnXMLAnnotationDelegate.Invoke(bstrXMLAnnotation);
 			}
 		}
 
-		public void OnNoTool(int a)
+		public void OnNoTool(int iPointerID)
 		{
 			if (m_OnNoToolDelegate != null)
 			{
-				m_OnNoToolDelegate.Invoke(a);
+				m_OnNoToolDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnPen(int a)
+		public void OnPen(int iPointerID)
 		{
 			if (m_OnPenDelegate != null)
 			{
-				m_OnPenDelegate.Invoke(a);
+				m_OnPenDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnEraser(int a)
+		public void OnEraser(int iPointerID)
 		{
 			if (m_OnEraserDelegate != null)
 			{
-				m_OnEraserDelegate.Invoke(a);
+				m_OnEraserDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnRectangle(int a)
+		public void OnRectangle(int iPointerID)
 		{
 			if (m_OnRectangleDelegate != null)
 			{
-				m_OnRectangleDelegate.Invoke(a);
+				m_OnRectangleDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnLine(int a)
+		public void OnLine(int iPointerID)
 		{
 			if (m_OnLineDelegate != null)
 			{
-				m_OnLineDelegate.Invoke(a);
+				m_OnLineDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnCircle(int a)
+		public void OnCircle(int iPointerID)
 		{
 			if (m_OnCircleDelegate != null)
 			{
-				m_OnCircleDelegate.Invoke(a);
+				m_OnCircleDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnPrint(int a)
+		public void OnPrint(int iPointerID)
 		{
 			if (m_OnPrintDelegate != null)
 			{
-				m_OnPrintDelegate.Invoke(a);
+				m_OnPrintDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnNext(int a)
+		public void OnNext(int iPointerID)
 		{
 			if (m_OnNextDelegate != null)
 			{
-				m_OnNextDelegate.Invoke(a);
+				m_OnNextDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnPrevious(int a)
+		public void OnPrevious(int iPointerID)
 		{
 			if (m_OnPreviousDelegate != null)
 			{
-				m_OnPreviousDelegate.Invoke(a);
+				m_OnPreviousDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnClear(int a)
+		public void OnClear(int iPointerID)
 		{
 			if (m_OnClearDelegate != null)
 			{
-				m_OnClearDelegate.Invoke(a);
+				m_OnClearDelegate.Invoke(iPointerID);
 			}
 		}
 
@@ -283,35 +283,35 @@ namespace VallaVan
 			}
 		}
 
-		public void OnXMLToolChange(int a, string b)
+		public void OnXMLToolChange(int iBoardNumber, string bstrXMLTool)
 		{
 			if (m_OnXMLToolChangeDelegate != null)
 			{
-				m_OnXMLToolChangeDelegate.Invoke(a, b);
+				m_OnXMLToolChangeDelegate.Invoke(iBoardNumber, bstrXMLTool);
 			}
 		}
 
-		public void OnXYDownRaw(int a, int b, int c, int d)
+		public void OnXYDownRaw(int x, int y, int z, int iPointerID)
 		{
 			if (m_OnXYDownRawDelegate != null)
 			{
-				m_OnXYDownRawDelegate.Invoke(a, b, c, d);
+				m_OnXYDownRawDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
-		public void OnXYMoveRaw(int a, int b, int c, int d)
+		public void OnXYMoveRaw(int x, int y, int z, int iPointerID)
 		{
 			if (m_OnXYMoveRawDelegate != null)
 			{
-				m_OnXYMoveRawDelegate.Invoke(a, b, c, d);
+				m_OnXYMoveRawDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
-		public void OnXYUpRaw(int a, int b, int c, int d)
+		public void OnXYUpRaw(int x, int y, int z, int iPointerID)
 		{
 			if (m_OnXYUpRawDelegate != null)
 			{
-				m_OnXYUpRawDelegate.Invoke(a, b, c, d);
+				m_OnXYUpRawDelegate.Invoke(x, y, z, iPointerID);
 			}
 		}
 
@@ -319,19 +319,19 @@ namespace VallaVan
 		/// The three byte arguments keep their 0 to 255 range; they are not widened before reaching
 		/// the handler.
 		/// </summary>
-		public void OnDViTTrackerData(int a, byte b, byte c, byte d)
+		public void OnDViTTrackerData(int iBoardNumber, byte ucData1, byte ucData2, byte ucData3)
 		{
 			if (m_OnDViTTrackerDataDelegate != null)
 			{
-				m_OnDViTTrackerDataDelegate.Invoke(a, b, c, d);
+				m_OnDViTTrackerDataDelegate.Invoke(iBoardNumber, ucData1, ucData2, ucData3);
 			}
 		}
 
-		public void OnDViTRawWidthHeight(int a, int b, int c)
+		public void OnDViTRawWidthHeight(int iWidth, int iHeight, int iPointerID)
 		{
 			if (m_OnDViTRawWidthHeightDelegate != null)
 			{
-				m_OnDViTRawWidthHeightDelegate.Invoke(a, b, c);
+				m_OnDViTRawWidthHeightDelegate.Invoke(iWidth, iHeight, iPointerID);
 			}
 		}
 
@@ -339,51 +339,51 @@ namespace VallaVan
 		/// Five doubles are forwarded without checks, so NaN or infinity reaches the handler
 		/// unchanged.
 		/// </summary>
-		public void OnDViTAspectRatioAndDeltaAngles(int a, double b, double c, double d, double e, double f)
+		public void OnDViTAspectRatioAndDeltaAngles(int iBoardNumber, double dAspectRatio, double dAngle1, double dAngle2, double dAngle3, double dAngle4)
 		{
 			if (m_OnDViTAspectRatioAndDeltaAnglesDelegate != null)
 			{
-				m_OnDViTAspectRatioAndDeltaAnglesDelegate.Invoke(a, b, c, d, e, f);
+				m_OnDViTAspectRatioAndDeltaAnglesDelegate.Invoke(iBoardNumber, dAspectRatio, dAngle1, dAngle2, dAngle3, dAngle4);
 			}
 		}
 
-		public void OnDViTMultiPointerMode(int a, bool b)
+		public void OnDViTMultiPointerMode(int iBoardNumber, bool bMultiPointerModeOn)
 		{
 			if (m_OnDViTMultiPointerModeDelegate != null)
 			{
-				m_OnDViTMultiPointerModeDelegate.Invoke(a, b);
+				m_OnDViTMultiPointerModeDelegate.Invoke(iBoardNumber, bMultiPointerModeOn);
 			}
 		}
 
-		public void OnRightMouse(int a)
+		public void OnRightMouse(int iPointerID)
 		{
 			if (m_OnRightMouseDelegate != null)
 			{
-				m_OnRightMouseDelegate.Invoke(a);
+				m_OnRightMouseDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnMiddleMouse(int a)
+		public void OnMiddleMouse(int iPointerID)
 		{
 			if (m_OnMiddleMouseDelegate != null)
 			{
-				m_OnMiddleMouseDelegate.Invoke(a);
+				m_OnMiddleMouseDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnFloatMouse(int a)
+		public void OnFloatMouse(int iPointerID)
 		{
 			if (m_OnFloatMouseDelegate != null)
 			{
-				m_OnFloatMouseDelegate.Invoke(a);
+				m_OnFloatMouseDelegate.Invoke(iPointerID);
 			}
 		}
 
-		public void OnKeyboard(int a)
+		public void OnKeyboard(int iPointerID)
 		{
 			if (m_OnKeyboardDelegate != null)
 			{
-				m_OnKeyboardDelegate.Invoke(a);
+				m_OnKeyboardDelegate.Invoke(iPointerID);
 			}
 		}
 
@@ -391,11 +391,11 @@ namespace VallaVan
 		/// The enum value is forwarded as is, and the handler may receive a value outside the named
 		/// members.
 		/// </summary>
-		public void OnMouseStateChange(_SBCSDK_MOUSE_STATE a)
+		public void OnMouseStateChange(_SBCSDK_MOUSE_STATE mouseState)
 		{
 			if (m_OnMouseStateChangeDelegate != null)
 			{
-				m_OnMouseStateChangeDelegate.Invoke(a);
+				m_OnMouseStateChangeDelegate.Invoke(mouseState);
 			}
 		}
 	}

@@ -21,31 +21,27 @@ namespace VallaVan
         /// </summary>
         public int m_dwCookie;
 
-        /// <summary>
-        /// The argument order here is actionCode, pointerID, x, y. The _ISBSDKBaseClass2_2Events
-        /// hover calls use x, y, z, pointerID instead.
-        /// </summary>
-        public void OnXYHover(int actionCode, int pointerID, int x, int y)
+        public void OnXYHover(int x, int y, int z, int iPointerID)
         {
             if (this.m_OnXYHoverDelegate != null)
             {
-                this.m_OnXYHoverDelegate(actionCode, pointerID, x, y);
+                this.m_OnXYHoverDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYNonProjectedHover(int actionCode, int pointerID, int x, int y)
+        public void OnXYNonProjectedHover(int x, int y, int z, int iPointerID)
         {
             if (this.m_OnXYNonProjectedHoverDelegate != null)
             {
-                this.m_OnXYNonProjectedHoverDelegate(actionCode, pointerID, x, y);
+                this.m_OnXYNonProjectedHoverDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYHoverRaw(int actionCode, int pointerID, int x, int y)
+        public void OnXYHoverRaw(int x, int y, int z, int iPointerID)
         {
             if (this.m_OnXYHoverRawDelegate != null)
             {
-                this.m_OnXYHoverRawDelegate(actionCode, pointerID, x, y);
+                this.m_OnXYHoverRawDelegate(x, y, z, iPointerID);
             }
         }
 

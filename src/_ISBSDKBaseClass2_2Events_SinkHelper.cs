@@ -297,12 +297,12 @@ namespace VallaVan
             }
         }
 
-        public void OnDViTRawWidthHeight(int id, int width, int height)
+        public void OnDViTRawWidthHeight(int width, int height, int pointerID)
         {
             _ISBSDKBaseClass2_2Events_OnDViTRawWidthHeightEventHandler m_OnDViTRawWidthHeightDelegate = this.m_OnDViTRawWidthHeightDelegate;
             if (m_OnDViTRawWidthHeightDelegate != null)
             {
-                m_OnDViTRawWidthHeightDelegate(id, width, height);
+                m_OnDViTRawWidthHeightDelegate(width, height, pointerID);
             }
         }
 
@@ -411,12 +411,12 @@ namespace VallaVan
             }
         }
 
-        public void OnMultiPointContact(int pointerID)
+        public void OnMultiPointContact(int count)
         {
             _ISBSDKBaseClass2_2Events_OnMultiPointContactEventHandler m_OnMultiPointContactDelegate = this.m_OnMultiPointContactDelegate;
             if (m_OnMultiPointContactDelegate != null)
             {
-                m_OnMultiPointContactDelegate(pointerID);
+                m_OnMultiPointContactDelegate(count);
             }
         }
 

@@ -107,7 +107,7 @@ namespace VallaVan
         /// without doing anything. Nothing is converted, buffered or queued, so the handler runs
         /// synchronously on whatever thread the native source uses to raise the event.
         /// </summary>
-        public void OnXYDown(int a, int b, int c, int d)
+        public void OnXYDown(int x, int y, int z, int iPointerID)
         {
             // The field is read twice, once in the null test and once in the invoke. If another
             // thread clears the field between those reads, the invoke can see null.
@@ -115,153 +115,153 @@ namespace VallaVan
             {
                 // Any exception thrown by the handler is not caught here, so it propagates back
                 // out through this interop call.
-                this.m_OnXYDownDelegate(a, b, c, d);
+                this.m_OnXYDownDelegate(x, y, z, iPointerID);
                 // This return is the last statement in the method, so it changes nothing. With or
                 // without it, the method ends right after the delegate call.
                 return;
             }
         }
         
-        public void OnXYMove(int a, int b, int c, int d)
+        public void OnXYMove(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYMoveDelegate != null))
             {
-                this.m_OnXYMoveDelegate(a, b, c, d);
+                this.m_OnXYMoveDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXYUp(int a, int b, int c, int d)
+        public void OnXYUp(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYUpDelegate != null))
             {
-                this.m_OnXYUpDelegate(a, b, c, d);
+                this.m_OnXYUpDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXYNonProjectedDown(int a, int b, int c, int d)
+        public void OnXYNonProjectedDown(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYNonProjectedDownDelegate != null))
             {
-                this.m_OnXYNonProjectedDownDelegate(a, b, c, d);
+                this.m_OnXYNonProjectedDownDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXYNonProjectedMove(int a, int b, int c, int d)
+        public void OnXYNonProjectedMove(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYNonProjectedMoveDelegate != null))
             {
-                this.m_OnXYNonProjectedMoveDelegate(a, b, c, d);
+                this.m_OnXYNonProjectedMoveDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXYNonProjectedUp(int a, int b, int c, int d)
+        public void OnXYNonProjectedUp(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYNonProjectedUpDelegate != null))
             {
-                this.m_OnXYNonProjectedUpDelegate(a, b, c, d);
+                this.m_OnXYNonProjectedUpDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXMLAnnotation(string a)
+        public void OnXMLAnnotation(string bstrXMLAnnotation)
         {
             if ((this.m_OnXMLAnnotationDelegate != null))
             {
-                this.m_OnXMLAnnotationDelegate(a);
+                this.m_OnXMLAnnotationDelegate(bstrXMLAnnotation);
                 return;
             }
         }
         
-        public void OnNoTool(int a)
+        public void OnNoTool(int iPointerID)
         {
             if ((this.m_OnNoToolDelegate != null))
             {
-                this.m_OnNoToolDelegate(a);
+                this.m_OnNoToolDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnPen(int a)
+        public void OnPen(int iPointerID)
         {
             if ((this.m_OnPenDelegate != null))
             {
-                this.m_OnPenDelegate(a);
+                this.m_OnPenDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnEraser(int a)
+        public void OnEraser(int iPointerID)
         {
             if ((this.m_OnEraserDelegate != null))
             {
-                this.m_OnEraserDelegate(a);
+                this.m_OnEraserDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnRectangle(int a)
+        public void OnRectangle(int iPointerID)
         {
             if ((this.m_OnRectangleDelegate != null))
             {
-                this.m_OnRectangleDelegate(a);
+                this.m_OnRectangleDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnLine(int a)
+        public void OnLine(int iPointerID)
         {
             if ((this.m_OnLineDelegate != null))
             {
-                this.m_OnLineDelegate(a);
+                this.m_OnLineDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnCircle(int a)
+        public void OnCircle(int iPointerID)
         {
             if ((this.m_OnCircleDelegate != null))
             {
-                this.m_OnCircleDelegate(a);
+                this.m_OnCircleDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnPrint(int a)
+        public void OnPrint(int iPointerID)
         {
             if ((this.m_OnPrintDelegate != null))
             {
-                this.m_OnPrintDelegate(a);
+                this.m_OnPrintDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnNext(int a)
+        public void OnNext(int iPointerID)
         {
             if ((this.m_OnNextDelegate != null))
             {
-                this.m_OnNextDelegate(a);
+                this.m_OnNextDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnPrevious(int a)
+        public void OnPrevious(int iPointerID)
         {
             if ((this.m_OnPreviousDelegate != null))
             {
-                this.m_OnPreviousDelegate(a);
+                this.m_OnPreviousDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnClear(int a)
+        public void OnClear(int iPointerID)
         {
             if ((this.m_OnClearDelegate != null))
             {
-                this.m_OnClearDelegate(a);
+                this.m_OnClearDelegate(iPointerID);
                 return;
             }
         }
@@ -283,38 +283,38 @@ namespace VallaVan
         /// The int and string arguments are passed through in the same order the event delivers
         /// them. Any code that calls this delegate type must keep that order.
         /// </summary>
-        public void OnXMLToolChange(int a, string b)
+        public void OnXMLToolChange(int iBoardNumber, string bstrXMLTool)
         {
             if ((this.m_OnXMLToolChangeDelegate != null))
             {
-                this.m_OnXMLToolChangeDelegate(a, b);
+                this.m_OnXMLToolChangeDelegate(iBoardNumber, bstrXMLTool);
                 return;
             }
         }
         
-        public void OnXYDownRaw(int a, int b, int c, int d)
+        public void OnXYDownRaw(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYDownRawDelegate != null))
             {
-                this.m_OnXYDownRawDelegate(a, b, c, d);
+                this.m_OnXYDownRawDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXYMoveRaw(int a, int b, int c, int d)
+        public void OnXYMoveRaw(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYMoveRawDelegate != null))
             {
-                this.m_OnXYMoveRawDelegate(a, b, c, d);
+                this.m_OnXYMoveRawDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXYUpRaw(int a, int b, int c, int d)
+        public void OnXYUpRaw(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYUpRawDelegate != null))
             {
-                this.m_OnXYUpRawDelegate(a, b, c, d);
+                this.m_OnXYUpRawDelegate(x, y, z, iPointerID);
                 return;
             }
         }
@@ -323,20 +323,20 @@ namespace VallaVan
         /// The last three arguments arrive as bytes and are passed on as bytes, without being
         /// widened to int. A handler written for this event must take them as byte.
         /// </summary>
-        public void OnDViTTrackerData(int a, byte b, byte c, byte d)
+        public void OnDViTTrackerData(int iBoardNumber, byte ucData1, byte ucData2, byte ucData3)
         {
             if ((this.m_OnDViTTrackerDataDelegate != null))
             {
-                this.m_OnDViTTrackerDataDelegate(a, b, c, d);
+                this.m_OnDViTTrackerDataDelegate(iBoardNumber, ucData1, ucData2, ucData3);
                 return;
             }
         }
         
-        public void OnDViTRawWidthHeight(int a, int b, int c)
+        public void OnDViTRawWidthHeight(int iWidth, int iHeight, int iPointerID)
         {
             if ((this.m_OnDViTRawWidthHeightDelegate != null))
             {
-                this.m_OnDViTRawWidthHeightDelegate(a, b, c);
+                this.m_OnDViTRawWidthHeightDelegate(iWidth, iHeight, iPointerID);
                 return;
             }
         }
@@ -344,11 +344,11 @@ namespace VallaVan
         /// <summary>
         /// This event passes one int followed by five doubles, all forwarded unchanged.
         /// </summary>
-        public void OnDViTAspectRatioAndDeltaAngles(int a, double b, double c, double d, double e, double f)
+        public void OnDViTAspectRatioAndDeltaAngles(int iBoardNumber, double dAspectRatio, double dAngle1, double dAngle2, double dAngle3, double dAngle4)
         {
             if ((this.m_OnDViTAspectRatioAndDeltaAnglesDelegate != null))
             {
-                this.m_OnDViTAspectRatioAndDeltaAnglesDelegate(a, b, c, d, e, f);
+                this.m_OnDViTAspectRatioAndDeltaAnglesDelegate(iBoardNumber, dAspectRatio, dAngle1, dAngle2, dAngle3, dAngle4);
                 return;
             }
         }
@@ -356,47 +356,47 @@ namespace VallaVan
         /// <summary>
         /// The bool argument is received through interop and handed to the delegate as it is.
         /// </summary>
-        public void OnDViTMultiPointerMode(int a, bool b)
+        public void OnDViTMultiPointerMode(int iBoardNumber, bool bMultiPointerModeOn)
         {
             if ((this.m_OnDViTMultiPointerModeDelegate != null))
             {
-                this.m_OnDViTMultiPointerModeDelegate(a, b);
+                this.m_OnDViTMultiPointerModeDelegate(iBoardNumber, bMultiPointerModeOn);
                 return;
             }
         }
         
-        public void OnRightMouse(int a)
+        public void OnRightMouse(int iPointerID)
         {
             if ((this.m_OnRightMouseDelegate != null))
             {
-                this.m_OnRightMouseDelegate(a);
+                this.m_OnRightMouseDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnMiddleMouse(int a)
+        public void OnMiddleMouse(int iPointerID)
         {
             if ((this.m_OnMiddleMouseDelegate != null))
             {
-                this.m_OnMiddleMouseDelegate(a);
+                this.m_OnMiddleMouseDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnFloatMouse(int a)
+        public void OnFloatMouse(int iPointerID)
         {
             if ((this.m_OnFloatMouseDelegate != null))
             {
-                this.m_OnFloatMouseDelegate(a);
+                this.m_OnFloatMouseDelegate(iPointerID);
                 return;
             }
         }
         
-        public void OnKeyboard(int a)
+        public void OnKeyboard(int iPointerID)
         {
             if ((this.m_OnKeyboardDelegate != null))
             {
-                this.m_OnKeyboardDelegate(a);
+                this.m_OnKeyboardDelegate(iPointerID);
                 return;
             }
         }
@@ -406,47 +406,47 @@ namespace VallaVan
         /// defined members of _SBCSDK_MOUSE_STATE, so the handler must cope with values outside
         /// that set.
         /// </summary>
-        public void OnMouseStateChange(_SBCSDK_MOUSE_STATE a)
+        public void OnMouseStateChange(_SBCSDK_MOUSE_STATE mouseState)
         {
             if ((this.m_OnMouseStateChangeDelegate != null))
             {
-                this.m_OnMouseStateChangeDelegate(a);
+                this.m_OnMouseStateChangeDelegate(mouseState);
                 return;
             }
         }
         
-        public void OnXYHover(int a, int b, int c, int d)
+        public void OnXYHover(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYHoverDelegate != null))
             {
-                this.m_OnXYHoverDelegate(a, b, c, d);
+                this.m_OnXYHoverDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXYNonProjectedHover(int a, int b, int c, int d)
+        public void OnXYNonProjectedHover(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYNonProjectedHoverDelegate != null))
             {
-                this.m_OnXYNonProjectedHoverDelegate(a, b, c, d);
+                this.m_OnXYNonProjectedHoverDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnXYHoverRaw(int a, int b, int c, int d)
+        public void OnXYHoverRaw(int x, int y, int z, int iPointerID)
         {
             if ((this.m_OnXYHoverRawDelegate != null))
             {
-                this.m_OnXYHoverRawDelegate(a, b, c, d);
+                this.m_OnXYHoverRawDelegate(x, y, z, iPointerID);
                 return;
             }
         }
         
-        public void OnMultiPointContact(int a)
+        public void OnMultiPointContact(int iCount)
         {
             if ((this.m_OnMultiPointContactDelegate != null))
             {
-                this.m_OnMultiPointContactDelegate(a);
+                this.m_OnMultiPointContactDelegate(iCount);
                 return;
             }
         }
@@ -456,29 +456,29 @@ namespace VallaVan
         /// int, float, float. A single handler method can therefore serve down, move and up if it
         /// is wrapped in each of the three delegate types.
         /// </summary>
-        public void OnGestureDown(int a, int b, _SBCSDK_GESTURE_TYPE c, int d, int e, float f, float g)
+        public void OnGestureDown(int iGestureId, int hWnd, _SBCSDK_GESTURE_TYPE iType, int x, int y, float fRotation, float fScale)
         {
             if ((this.m_OnGestureDownDelegate != null))
             {
-                this.m_OnGestureDownDelegate(a, b, c, d, e, f, g);
+                this.m_OnGestureDownDelegate(iGestureId, hWnd, iType, x, y, fRotation, fScale);
                 return;
             }
         }
         
-        public void OnGestureMove(int a, int b, _SBCSDK_GESTURE_TYPE c, int d, int e, float f, float g)
+        public void OnGestureMove(int iGestureId, int hWnd, _SBCSDK_GESTURE_TYPE iType, int x, int y, float fRotation, float fScale)
         {
             if ((this.m_OnGestureMoveDelegate != null))
             {
-                this.m_OnGestureMoveDelegate(a, b, c, d, e, f, g);
+                this.m_OnGestureMoveDelegate(iGestureId, hWnd, iType, x, y, fRotation, fScale);
                 return;
             }
         }
         
-        public void OnGestureUp(int a, int b, _SBCSDK_GESTURE_TYPE c, int d, int e, float f, float g)
+        public void OnGestureUp(int iGestureId, int hWnd, _SBCSDK_GESTURE_TYPE iType, int x, int y, float fRotation, float fScale)
         {
             if ((this.m_OnGestureUpDelegate != null))
             {
-                this.m_OnGestureUpDelegate(a, b, c, d, e, f, g);
+                this.m_OnGestureUpDelegate(iGestureId, hWnd, iType, x, y, fRotation, fScale);
                 return;
             }
         }
@@ -487,11 +487,11 @@ namespace VallaVan
         /// The _SBCSDK_BOARD_CAPABILITIES value sits between two ints and is forwarded unchanged.
         /// It is not validated against the enum's defined members.
         /// </summary>
-        public void OnBoardCapabilities(int a, _SBCSDK_BOARD_CAPABILITIES b, int c)
+        public void OnBoardCapabilities(int iBoardNumber, _SBCSDK_BOARD_CAPABILITIES iCapability, int iValue)
         {
             if ((this.m_OnBoardCapabilitiesDelegate != null))
             {
-                this.m_OnBoardCapabilitiesDelegate(a, b, c);
+                this.m_OnBoardCapabilitiesDelegate(iBoardNumber, iCapability, iValue);
                 return;
             }
         }

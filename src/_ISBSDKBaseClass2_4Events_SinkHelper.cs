@@ -108,43 +108,43 @@ namespace VallaVan {
         /// nobody listens to. An exception thrown by a handler is not caught here and propagates
         /// back into the COM call.
         /// </summary>
-        public void OnXYDown(int a, int b, int c, int d) {
+        public void OnXYDown(int x, int y, int z, int iPointerID) {
             // The field is read twice, once for the test and once for the call, so a handler
             // removed from another thread between the two reads can still leave a null delegate to
             // invoke. Copying the field into a local first would close that gap, while keeping the
             // same behaviour when no handler is set.
             if ((this.m_OnXYDownDelegate != null)) {
-                this.m_OnXYDownDelegate(a, b, c, d);
+                this.m_OnXYDownDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYMove(int a, int b, int c, int d) {
+        public void OnXYMove(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYMoveDelegate != null)) {
-                this.m_OnXYMoveDelegate(a, b, c, d);
+                this.m_OnXYMoveDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYUp(int a, int b, int c, int d) {
+        public void OnXYUp(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYUpDelegate != null)) {
-                this.m_OnXYUpDelegate(a, b, c, d);
+                this.m_OnXYUpDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYNonProjectedDown(int a, int b, int c, int d) {
+        public void OnXYNonProjectedDown(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYNonProjectedDownDelegate != null)) {
-                this.m_OnXYNonProjectedDownDelegate(a, b, c, d);
+                this.m_OnXYNonProjectedDownDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYNonProjectedMove(int a, int b, int c, int d) {
+        public void OnXYNonProjectedMove(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYNonProjectedMoveDelegate != null)) {
-                this.m_OnXYNonProjectedMoveDelegate(a, b, c, d);
+                this.m_OnXYNonProjectedMoveDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYNonProjectedUp(int a, int b, int c, int d) {
+        public void OnXYNonProjectedUp(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYNonProjectedUpDelegate != null)) {
-                this.m_OnXYNonProjectedUpDelegate(a, b, c, d);
+                this.m_OnXYNonProjectedUpDelegate(x, y, z, iPointerID);
             }
         }
 
@@ -152,69 +152,69 @@ namespace VallaVan {
         /// The string comes straight from the driver and reaches the handler as is, with no null or
         /// empty check made on the way through.
         /// </summary>
-        public void OnXMLAnnotation(string a) {
+        public void OnXMLAnnotation(string bstrXMLAnnotation) {
             if ((this.m_OnXMLAnnotationDelegate != null)) {
-                this.m_OnXMLAnnotationDelegate(a);
+                this.m_OnXMLAnnotationDelegate(bstrXMLAnnotation);
             }
         }
 
-        public void OnNoTool(int a) {
+        public void OnNoTool(int iPointerID) {
             if ((this.m_OnNoToolDelegate != null)) {
-                this.m_OnNoToolDelegate(a);
+                this.m_OnNoToolDelegate(iPointerID);
             }
         }
 
-        public void OnPen(int a) {
+        public void OnPen(int iPointerID) {
             if ((this.m_OnPenDelegate != null)) {
-                this.m_OnPenDelegate(a);
+                this.m_OnPenDelegate(iPointerID);
             }
         }
 
-        public void OnEraser(int a) {
+        public void OnEraser(int iPointerID) {
             if ((this.m_OnEraserDelegate != null)) {
-                this.m_OnEraserDelegate(a);
+                this.m_OnEraserDelegate(iPointerID);
             }
         }
 
-        public void OnRectangle(int a) {
+        public void OnRectangle(int iPointerID) {
             if ((this.m_OnRectangleDelegate != null)) {
-                this.m_OnRectangleDelegate(a);
+                this.m_OnRectangleDelegate(iPointerID);
             }
         }
 
-        public void OnLine(int a) {
+        public void OnLine(int iPointerID) {
             if ((this.m_OnLineDelegate != null)) {
-                this.m_OnLineDelegate(a);
+                this.m_OnLineDelegate(iPointerID);
             }
         }
 
-        public void OnCircle(int a) {
+        public void OnCircle(int iPointerID) {
             if ((this.m_OnCircleDelegate != null)) {
-                this.m_OnCircleDelegate(a);
+                this.m_OnCircleDelegate(iPointerID);
             }
         }
 
-        public void OnPrint(int a) {
+        public void OnPrint(int iPointerID) {
             if ((this.m_OnPrintDelegate != null)) {
-                this.m_OnPrintDelegate(a);
+                this.m_OnPrintDelegate(iPointerID);
             }
         }
 
-        public void OnNext(int a) {
+        public void OnNext(int iPointerID) {
             if ((this.m_OnNextDelegate != null)) {
-                this.m_OnNextDelegate(a);
+                this.m_OnNextDelegate(iPointerID);
             }
         }
 
-        public void OnPrevious(int a) {
+        public void OnPrevious(int iPointerID) {
             if ((this.m_OnPreviousDelegate != null)) {
-                this.m_OnPreviousDelegate(a);
+                this.m_OnPreviousDelegate(iPointerID);
             }
         }
 
-        public void OnClear(int a) {
+        public void OnClear(int iPointerID) {
             if ((this.m_OnClearDelegate != null)) {
-                this.m_OnClearDelegate(a);
+                this.m_OnClearDelegate(iPointerID);
             }
         }
 
@@ -228,27 +228,27 @@ namespace VallaVan {
             }
         }
 
-        public void OnXMLToolChange(int a, string b) {
+        public void OnXMLToolChange(int iBoardNumber, string bstrXMLTool) {
             if ((this.m_OnXMLToolChangeDelegate != null)) {
-                this.m_OnXMLToolChangeDelegate(a, b);
+                this.m_OnXMLToolChangeDelegate(iBoardNumber, bstrXMLTool);
             }
         }
 
-        public void OnXYDownRaw(int a, int b, int c, int d) {
+        public void OnXYDownRaw(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYDownRawDelegate != null)) {
-                this.m_OnXYDownRawDelegate(a, b, c, d);
+                this.m_OnXYDownRawDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYMoveRaw(int a, int b, int c, int d) {
+        public void OnXYMoveRaw(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYMoveRawDelegate != null)) {
-                this.m_OnXYMoveRawDelegate(a, b, c, d);
+                this.m_OnXYMoveRawDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYUpRaw(int a, int b, int c, int d) {
+        public void OnXYUpRaw(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYUpRawDelegate != null)) {
-                this.m_OnXYUpRawDelegate(a, b, c, d);
+                this.m_OnXYUpRawDelegate(x, y, z, iPointerID);
             }
         }
 
@@ -256,15 +256,15 @@ namespace VallaVan {
         /// The last three arguments arrive as byte, so each one only carries values from 0 to 255
         /// by the time it reaches the handler.
         /// </summary>
-        public void OnDViTTrackerData(int a, byte b, byte c, byte d) {
+        public void OnDViTTrackerData(int iBoardNumber, byte ucData1, byte ucData2, byte ucData3) {
             if ((this.m_OnDViTTrackerDataDelegate != null)) {
-                this.m_OnDViTTrackerDataDelegate(a, b, c, d);
+                this.m_OnDViTTrackerDataDelegate(iBoardNumber, ucData1, ucData2, ucData3);
             }
         }
 
-        public void OnDViTRawWidthHeight(int a, int b, int c) {
+        public void OnDViTRawWidthHeight(int iWidth, int iHeight, int iPointerID) {
             if ((this.m_OnDViTRawWidthHeightDelegate != null)) {
-                this.m_OnDViTRawWidthHeightDelegate(a, b, c);
+                this.m_OnDViTRawWidthHeightDelegate(iWidth, iHeight, iPointerID);
             }
         }
 
@@ -272,9 +272,9 @@ namespace VallaVan {
         /// Passes an int and five doubles in the order received; swapping parameters of the same
         /// type here would compile yet hand the handler the wrong values.
         /// </summary>
-        public void OnDViTAspectRatioAndDeltaAngles(int a, double b, double c, double d, double e, double f) {
+        public void OnDViTAspectRatioAndDeltaAngles(int iBoardNumber, double dAspectRatio, double dAngle1, double dAngle2, double dAngle3, double dAngle4) {
             if ((this.m_OnDViTAspectRatioAndDeltaAnglesDelegate != null)) {
-                this.m_OnDViTAspectRatioAndDeltaAnglesDelegate(a, b, c, d, e, f);
+                this.m_OnDViTAspectRatioAndDeltaAnglesDelegate(iBoardNumber, dAspectRatio, dAngle1, dAngle2, dAngle3, dAngle4);
             }
         }
 
@@ -282,63 +282,63 @@ namespace VallaVan {
         /// The bool parameter relies on the interop marshaller converting the COM boolean, so the
         /// handler only ever sees true or false.
         /// </summary>
-        public void OnDViTMultiPointerMode(int a, bool b) {
+        public void OnDViTMultiPointerMode(int iBoardNumber, bool bMultiPointerModeOn) {
             if ((this.m_OnDViTMultiPointerModeDelegate != null)) {
-                this.m_OnDViTMultiPointerModeDelegate(a, b);
+                this.m_OnDViTMultiPointerModeDelegate(iBoardNumber, bMultiPointerModeOn);
             }
         }
 
-        public void OnRightMouse(int a) {
+        public void OnRightMouse(int iPointerID) {
             if ((this.m_OnRightMouseDelegate != null)) {
-                this.m_OnRightMouseDelegate(a);
+                this.m_OnRightMouseDelegate(iPointerID);
             }
         }
 
-        public void OnMiddleMouse(int a) {
+        public void OnMiddleMouse(int iPointerID) {
             if ((this.m_OnMiddleMouseDelegate != null)) {
-                this.m_OnMiddleMouseDelegate(a);
+                this.m_OnMiddleMouseDelegate(iPointerID);
             }
         }
 
-        public void OnFloatMouse(int a) {
+        public void OnFloatMouse(int iPointerID) {
             if ((this.m_OnFloatMouseDelegate != null)) {
-                this.m_OnFloatMouseDelegate(a);
+                this.m_OnFloatMouseDelegate(iPointerID);
             }
         }
 
-        public void OnKeyboard(int a) {
+        public void OnKeyboard(int iPointerID) {
             if ((this.m_OnKeyboardDelegate != null)) {
-                this.m_OnKeyboardDelegate(a);
+                this.m_OnKeyboardDelegate(iPointerID);
             }
         }
 
-        public void OnMouseStateChange(_SBCSDK_MOUSE_STATE a) {
+        public void OnMouseStateChange(_SBCSDK_MOUSE_STATE mouseState) {
             if ((this.m_OnMouseStateChangeDelegate != null)) {
-                this.m_OnMouseStateChangeDelegate(a);
+                this.m_OnMouseStateChangeDelegate(mouseState);
             }
         }
 
-        public void OnXYHover(int a, int b, int c, int d) {
+        public void OnXYHover(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYHoverDelegate != null)) {
-                this.m_OnXYHoverDelegate(a, b, c, d);
+                this.m_OnXYHoverDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYNonProjectedHover(int a, int b, int c, int d) {
+        public void OnXYNonProjectedHover(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYNonProjectedHoverDelegate != null)) {
-                this.m_OnXYNonProjectedHoverDelegate(a, b, c, d);
+                this.m_OnXYNonProjectedHoverDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnXYHoverRaw(int a, int b, int c, int d) {
+        public void OnXYHoverRaw(int x, int y, int z, int iPointerID) {
             if ((this.m_OnXYHoverRawDelegate != null)) {
-                this.m_OnXYHoverRawDelegate(a, b, c, d);
+                this.m_OnXYHoverRawDelegate(x, y, z, iPointerID);
             }
         }
 
-        public void OnMultiPointContact(int a) {
+        public void OnMultiPointContact(int iCount) {
             if ((this.m_OnMultiPointContactDelegate != null)) {
-                this.m_OnMultiPointContactDelegate(a);
+                this.m_OnMultiPointContactDelegate(iCount);
             }
         }
 
@@ -346,21 +346,21 @@ namespace VallaVan {
         /// Down, move and up for gestures share one signature, so one handler method can be
         /// attached to all three delegates.
         /// </summary>
-        public void OnGestureDown(int a, int b, _SBCSDK_GESTURE_TYPE c, int d, int e, float f, float g) {
+        public void OnGestureDown(int iGestureId, int hWnd, _SBCSDK_GESTURE_TYPE iType, int x, int y, float fRotation, float fScale) {
             if ((this.m_OnGestureDownDelegate != null)) {
-                this.m_OnGestureDownDelegate(a, b, c, d, e, f, g);
+                this.m_OnGestureDownDelegate(iGestureId, hWnd, iType, x, y, fRotation, fScale);
             }
         }
 
-        public void OnGestureMove(int a, int b, _SBCSDK_GESTURE_TYPE c, int d, int e, float f, float g) {
+        public void OnGestureMove(int iGestureId, int hWnd, _SBCSDK_GESTURE_TYPE iType, int x, int y, float fRotation, float fScale) {
             if ((this.m_OnGestureMoveDelegate != null)) {
-                this.m_OnGestureMoveDelegate(a, b, c, d, e, f, g);
+                this.m_OnGestureMoveDelegate(iGestureId, hWnd, iType, x, y, fRotation, fScale);
             }
         }
 
-        public void OnGestureUp(int a, int b, _SBCSDK_GESTURE_TYPE c, int d, int e, float f, float g) {
+        public void OnGestureUp(int iGestureId, int hWnd, _SBCSDK_GESTURE_TYPE iType, int x, int y, float fRotation, float fScale) {
             if ((this.m_OnGestureUpDelegate != null)) {
-                this.m_OnGestureUpDelegate(a, b, c, d, e, f, g);
+                this.m_OnGestureUpDelegate(iGestureId, hWnd, iType, x, y, fRotation, fScale);
             }
         }
 
@@ -368,15 +368,15 @@ namespace VallaVan {
         /// Capability and proximity values pass through as the interop enum types, with no range
         /// check, so a handler may receive a value that has no named member.
         /// </summary>
-        public void OnBoardCapabilities(int a, _SBCSDK_BOARD_CAPABILITIES b, int c) {
+        public void OnBoardCapabilities(int iBoardNumber, _SBCSDK_BOARD_CAPABILITIES iCapability, int iValue) {
             if ((this.m_OnBoardCapabilitiesDelegate != null)) {
-                this.m_OnBoardCapabilitiesDelegate(a, b, c);
+                this.m_OnBoardCapabilitiesDelegate(iBoardNumber, iCapability, iValue);
             }
         }
 
-        public void OnProximityStateChange(int a, _SBCSDK_PROXIMITY_STATE b) {
+        public void OnProximityStateChange(int iBoardNumber, _SBCSDK_PROXIMITY_STATE iProximityState) {
             if ((this.m_OnProximityStateChangeDelegate != null)) {
-                this.m_OnProximityStateChangeDelegate(a, b);
+                this.m_OnProximityStateChangeDelegate(iBoardNumber, iProximityState);
             }
         }
 

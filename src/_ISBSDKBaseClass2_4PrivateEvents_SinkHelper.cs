@@ -37,13 +37,13 @@ namespace VallaVan
 				return;
 			}
 		}
-		public void OnBubbleNotification(int id, _SBCSDK_BUBBLE_NOTIFICATION_TYPE type, int param1, int param2)
+		public void OnBubbleNotification(int id, _SBCSDK_BUBBLE_NOTIFICATION_TYPE type, int xPos, int yPos)
 		{
 			// Helpers created for volume or mute handlers have no bubble delegate and drop this
 			// event here.
 			if (m_OnBubbleNotificationDelegate != null)
 			{
-				m_OnBubbleNotificationDelegate(id, type, param1, param2);
+				m_OnBubbleNotificationDelegate(id, type, xPos, yPos);
 				return;
 			}
 		}

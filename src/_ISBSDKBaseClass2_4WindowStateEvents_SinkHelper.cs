@@ -26,13 +26,13 @@ namespace VallaVan
 		/// The COM source calls this for each window-state event, and the four arguments are
 		/// forwarded unchanged.
 		/// </summary>
-		public void OnWindowState(_SBCSDK_WINDOW_STATE state, int handle, _SBCSDK_WND_FLAGS flags, int data)
+		public void OnWindowState(_SBCSDK_WINDOW_STATE state, int handle, _SBCSDK_WND_FLAGS flags, int appId)
 		{
 			// The delegate is null between Advise and the assignment in add_OnWindowState, and the
 			// event is then dropped.
 			if (m_OnWindowStateDelegate != null)
 			{
-				m_OnWindowStateDelegate(state, handle, flags, data);
+				m_OnWindowStateDelegate(state, handle, flags, appId);
 				return;
 			}
 		}

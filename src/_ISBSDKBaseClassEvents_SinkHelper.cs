@@ -50,92 +50,92 @@ namespace VallaVan
 		/// The four integers pass through unchanged; this class gives them no meaning or range
 		/// check.
 		/// </summary>
-		public void OnXYDown(int a,int b,int c,int d)
+		public void OnXYDown(int x,int y,int z,int iPointerID)
 		{
-			if (m_OnXYDownDelegate != null)m_OnXYDownDelegate(a,b,c,d);return;
+			if (m_OnXYDownDelegate != null)m_OnXYDownDelegate(x,y,z,iPointerID);return;
 		}
 
-		public void OnXYMove(int a,int b,int c,int d)
+		public void OnXYMove(int x,int y,int z,int iPointerID)
 		{
-			if (m_OnXYMoveDelegate != null)m_OnXYMoveDelegate(a,b,c,d);return;
+			if (m_OnXYMoveDelegate != null)m_OnXYMoveDelegate(x,y,z,iPointerID);return;
 		}
 
-		public void OnXYUp(int a,int b,int c,int d)
+		public void OnXYUp(int x,int y,int z,int iPointerID)
 		{
-			if (m_OnXYUpDelegate != null)m_OnXYUpDelegate(a,b,c,d);return;
+			if (m_OnXYUpDelegate != null)m_OnXYUpDelegate(x,y,z,iPointerID);return;
 		}
 
-		public void OnXYNonProjectedDown(int a,int b,int c,int d)
+		public void OnXYNonProjectedDown(int x,int y,int z,int iPointerID)
 		{
-			if (m_OnXYNonProjectedDownDelegate != null)m_OnXYNonProjectedDownDelegate(a,b,c,d);return;
+			if (m_OnXYNonProjectedDownDelegate != null)m_OnXYNonProjectedDownDelegate(x,y,z,iPointerID);return;
 		}
 
-		public void OnXYNonProjectedMove(int a,int b,int c,int d)
+		public void OnXYNonProjectedMove(int x,int y,int z,int iPointerID)
 		{
-			if (m_OnXYNonProjectedMoveDelegate != null)m_OnXYNonProjectedMoveDelegate(a,b,c,d);return;
+			if (m_OnXYNonProjectedMoveDelegate != null)m_OnXYNonProjectedMoveDelegate(x,y,z,iPointerID);return;
 		}
 
-		public void OnXYNonProjectedUp(int a,int b,int c,int d)
+		public void OnXYNonProjectedUp(int x,int y,int z,int iPointerID)
 		{
-			if (m_OnXYNonProjectedUpDelegate != null)m_OnXYNonProjectedUpDelegate(a,b,c,d);return;
+			if (m_OnXYNonProjectedUpDelegate != null)m_OnXYNonProjectedUpDelegate(x,y,z,iPointerID);return;
 		}
 
 		/// <summary>
 		/// The string is forwarded as received, including null or empty.
 		/// </summary>
-		public void OnXMLAnnotation(string a)
+		public void OnXMLAnnotation(string bstrXMLAnnotation)
 		{
-			if (m_OnXMLAnnotationDelegate != null)m_OnXMLAnnotationDelegate(a);return;
+			if (m_OnXMLAnnotationDelegate != null)m_OnXMLAnnotationDelegate(bstrXMLAnnotation);return;
 		}
 
-		public void OnNoTool(int a)
+		public void OnNoTool(int iPointerID)
 		{
-			if (m_OnNoToolDelegate != null)m_OnNoToolDelegate(a);return;
+			if (m_OnNoToolDelegate != null)m_OnNoToolDelegate(iPointerID);return;
 		}
 
-		public void OnPen(int a)
+		public void OnPen(int iPointerID)
 		{
-			if (m_OnPenDelegate != null)m_OnPenDelegate(a);return;
+			if (m_OnPenDelegate != null)m_OnPenDelegate(iPointerID);return;
 		}
 
-		public void OnEraser(int a)
+		public void OnEraser(int iPointerID)
 		{
-			if (m_OnEraserDelegate != null)m_OnEraserDelegate(a);return;
+			if (m_OnEraserDelegate != null)m_OnEraserDelegate(iPointerID);return;
 		}
 
-		public void OnRectangle(int a)
+		public void OnRectangle(int iPointerID)
 		{
-			if (m_OnRectangleDelegate != null)m_OnRectangleDelegate(a);return;
+			if (m_OnRectangleDelegate != null)m_OnRectangleDelegate(iPointerID);return;
 		}
 
-		public void OnLine(int a)
+		public void OnLine(int iPointerID)
 		{
-			if (m_OnLineDelegate != null)m_OnLineDelegate(a);return;
+			if (m_OnLineDelegate != null)m_OnLineDelegate(iPointerID);return;
 		}
 
-		public void OnCircle(int a)
+		public void OnCircle(int iPointerID)
 		{
-			if (m_OnCircleDelegate != null)m_OnCircleDelegate(a);return;
+			if (m_OnCircleDelegate != null)m_OnCircleDelegate(iPointerID);return;
 		}
 
-		public void OnPrint(int a)
+		public void OnPrint(int iPointerID)
 		{
-			if (m_OnPrintDelegate != null)m_OnPrintDelegate(a);return;
+			if (m_OnPrintDelegate != null)m_OnPrintDelegate(iPointerID);return;
 		}
 
-		public void OnNext(int a)
+		public void OnNext(int iPointerID)
 		{
-			if (m_OnNextDelegate != null)m_OnNextDelegate(a);return;
+			if (m_OnNextDelegate != null)m_OnNextDelegate(iPointerID);return;
 		}
 
-		public void OnPrevious(int a)
+		public void OnPrevious(int iPointerID)
 		{
-			if (m_OnPreviousDelegate != null)m_OnPreviousDelegate(a);return;
+			if (m_OnPreviousDelegate != null)m_OnPreviousDelegate(iPointerID);return;
 		}
 
-		public void OnClear(int a)
+		public void OnClear(int iPointerID)
 		{
-			if (m_OnClearDelegate != null)m_OnClearDelegate(a);return;
+			if (m_OnClearDelegate != null)m_OnClearDelegate(iPointerID);return;
 		}
 
 		/// <summary>

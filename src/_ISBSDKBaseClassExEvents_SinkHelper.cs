@@ -67,69 +67,69 @@ public sealed class _ISBSDKBaseClassExEvents_SinkHelper : _ISBSDKBaseClassExEven
     /// converted. An exception thrown by a handler leaves the method and reaches the COM caller as
     /// a failed HRESULT, so handlers should catch their own errors.
     /// </summary>
-    public void OnXYDown(int x, int y, int P, int timeStamp)
+    public void OnXYDown(int x, int y, int z, int iPointerID)
     {
         // The field is read twice, once for the test and once for the call, so clearing it from
         // another thread in between gives a NullReferenceException. Copy it to a local first if
         // handlers can be detached while events are arriving.
         if (m_OnXYDownDelegate != null)
         {
-            m_OnXYDownDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYDownDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnXYMove(int x, int y, int P, int timeStamp)
+    public void OnXYMove(int x, int y, int z, int iPointerID)
     {
         if (m_OnXYMoveDelegate != null)
         {
-            m_OnXYMoveDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYMoveDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnXYUp(int x, int y, int P, int timeStamp)
+    public void OnXYUp(int x, int y, int z, int iPointerID)
     {
         if (m_OnXYUpDelegate != null)
         {
-            m_OnXYUpDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYUpDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnXYNonProjectedDown(int x, int y, int P, int timeStamp)
+    public void OnXYNonProjectedDown(int x, int y, int z, int iPointerID)
     {
         if (m_OnXYNonProjectedDownDelegate != null)
         {
-            m_OnXYNonProjectedDownDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYNonProjectedDownDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnXYNonProjectedMove(int x, int y, int P, int timeStamp)
+    public void OnXYNonProjectedMove(int x, int y, int z, int iPointerID)
     {
         if (m_OnXYNonProjectedMoveDelegate != null)
         {
-            m_OnXYNonProjectedMoveDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYNonProjectedMoveDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnXYNonProjectedUp(int x, int y, int P, int timeStamp)
+    public void OnXYNonProjectedUp(int x, int y, int z, int iPointerID)
     {
         if (m_OnXYNonProjectedUpDelegate != null)
         {
-            m_OnXYNonProjectedUpDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYNonProjectedUpDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
@@ -140,11 +140,11 @@ public sealed class _ISBSDKBaseClassExEvents_SinkHelper : _ISBSDKBaseClassExEven
     /// The string is forwarded as received. It may be null or empty, and the handler must cope with
     /// both.
     /// </summary>
-    public void OnXMLAnnotation(string rXMLAnnotation)
+    public void OnXMLAnnotation(string bstrXMLAnnotation)
     {
         if (m_OnXMLAnnotationDelegate != null)
         {
-            m_OnXMLAnnotationDelegate.Invoke(rXMLAnnotation);
+            m_OnXMLAnnotationDelegate.Invoke(bstrXMLAnnotation);
             return;
         }
 
@@ -152,113 +152,113 @@ public sealed class _ISBSDKBaseClassExEvents_SinkHelper : _ISBSDKBaseClassExEven
     }
 
     /// <summary>
-    /// The tool and button events carry only a timestamp. Which tool or button was involved is
+    /// The tool and button events carry only the pointer ID. Which tool or button was involved is
     /// known only from which method was called.
     /// </summary>
-    public void OnNoTool(int timeStamp)
+    public void OnNoTool(int iPointerID)
     {
         if (m_OnNoToolDelegate != null)
         {
-            m_OnNoToolDelegate.Invoke(timeStamp);
+            m_OnNoToolDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnPen(int timeStamp)
+    public void OnPen(int iPointerID)
     {
         if (m_OnPenDelegate != null)
         {
-            m_OnPenDelegate.Invoke(timeStamp);
+            m_OnPenDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnEraser(int timeStamp)
+    public void OnEraser(int iPointerID)
     {
         if (m_OnEraserDelegate != null)
         {
-            m_OnEraserDelegate.Invoke(timeStamp);
+            m_OnEraserDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnRectangle(int timeStamp)
+    public void OnRectangle(int iPointerID)
     {
         if (m_OnRectangleDelegate != null)
         {
-            m_OnRectangleDelegate.Invoke(timeStamp);
+            m_OnRectangleDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnLine(int timeStamp)
+    public void OnLine(int iPointerID)
     {
         if (m_OnLineDelegate != null)
         {
-            m_OnLineDelegate.Invoke(timeStamp);
+            m_OnLineDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnCircle(int timeStamp)
+    public void OnCircle(int iPointerID)
     {
         if (m_OnCircleDelegate != null)
         {
-            m_OnCircleDelegate.Invoke(timeStamp);
+            m_OnCircleDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnPrint(int timeStamp)
+    public void OnPrint(int iPointerID)
     {
         if (m_OnPrintDelegate != null)
         {
-            m_OnPrintDelegate.Invoke(timeStamp);
+            m_OnPrintDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnNext(int timeStamp)
+    public void OnNext(int iPointerID)
     {
         if (m_OnNextDelegate != null)
         {
-            m_OnNextDelegate.Invoke(timeStamp);
+            m_OnNextDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnPrevious(int timeStamp)
+    public void OnPrevious(int iPointerID)
     {
         if (m_OnPreviousDelegate != null)
         {
-            m_OnPreviousDelegate.Invoke(timeStamp);
+            m_OnPreviousDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnClear(int timeStamp)
+    public void OnClear(int iPointerID)
     {
         if (m_OnClearDelegate != null)
         {
-            m_OnClearDelegate.Invoke(timeStamp);
+            m_OnClearDelegate.Invoke(iPointerID);
             return;
         }
 
@@ -284,33 +284,33 @@ public sealed class _ISBSDKBaseClassExEvents_SinkHelper : _ISBSDKBaseClassExEven
     /// The Raw and NonProjected variants use the same signature as OnXYDown, so a handler delegate
     /// can be shared only if the delegate types are compatible. The fields are typed separately.
     /// </summary>
-    public void OnXYDownRaw(int x, int y, int P, int timeStamp)
+    public void OnXYDownRaw(int x, int y, int z, int iPointerID)
     {
         if (m_OnXYDownRawDelegate != null)
         {
-            m_OnXYDownRawDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYDownRawDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnXYMoveRaw(int x, int y, int P, int timeStamp)
+    public void OnXYMoveRaw(int x, int y, int z, int iPointerID)
     {
         if (m_OnXYMoveRawDelegate != null)
         {
-            m_OnXYMoveRawDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYMoveRawDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnXYUpRaw(int x, int y, int P, int timeStamp)
+    public void OnXYUpRaw(int x, int y, int z, int iPointerID)
     {
         if (m_OnXYUpRawDelegate != null)
         {
-            m_OnXYUpRawDelegate.Invoke(x, y, P, timeStamp);
+            m_OnXYUpRawDelegate.Invoke(x, y, z, iPointerID);
             return;
         }
 
@@ -321,22 +321,22 @@ public sealed class _ISBSDKBaseClassExEvents_SinkHelper : _ISBSDKBaseClassExEven
     /// The three byte parameters arrive as values from 0 to 255. Any widening or interpretation is
     /// left to the handler.
     /// </summary>
-    public void OnDViTTrackerData(int timeStamp, byte pointerID, byte updateID, byte pointerState)
+    public void OnDViTTrackerData(int iBoardNumber, byte ucData1, byte ucData2, byte ucData3)
     {
         if (m_OnDViTTrackerDataDelegate != null)
         {
-            m_OnDViTTrackerDataDelegate.Invoke(timeStamp, pointerID, updateID, pointerState);
+            m_OnDViTTrackerDataDelegate.Invoke(iBoardNumber, ucData1, ucData2, ucData3);
             return;
         }
 
         return;
     }
 
-    public void OnDViTRawWidthHeight(int timeStamp, int x, int y)
+    public void OnDViTRawWidthHeight(int iWidth, int iHeight, int iPointerID)
     {
         if (m_OnDViTRawWidthHeightDelegate != null)
         {
-            m_OnDViTRawWidthHeightDelegate.Invoke(timeStamp, x, y);
+            m_OnDViTRawWidthHeightDelegate.Invoke(iWidth, iHeight, iPointerID);
             return;
         }
 
@@ -344,15 +344,14 @@ public sealed class _ISBSDKBaseClassExEvents_SinkHelper : _ISBSDKBaseClassExEven
     }
 
     /// <summary>
-    /// The parameter order here is timeStamp, then the doubles r, aAngle, aX, aY and z. This
-    /// differs from the pen events, where timeStamp comes last. The arguments are positional, so a
-    /// handler must keep exactly this order.
+    /// The parameter order here is the board number, then the aspect ratio and the four angles.
+    /// The arguments are positional, so a handler must keep exactly this order.
     /// </summary>
-    public void OnDViTAspectRatioAndDeltaAngles(int timeStamp, double r, double aAngle, double aX, double aY, double z)
+    public void OnDViTAspectRatioAndDeltaAngles(int iBoardNumber, double dAspectRatio, double dAngle1, double dAngle2, double dAngle3, double dAngle4)
     {
         if (m_OnDViTAspectRatioAndDeltaAnglesDelegate != null)
         {
-            m_OnDViTAspectRatioAndDeltaAnglesDelegate.Invoke(timeStamp, r, aAngle, aX, aY, z);
+            m_OnDViTAspectRatioAndDeltaAnglesDelegate.Invoke(iBoardNumber, dAspectRatio, dAngle1, dAngle2, dAngle3, dAngle4);
             return;
         }
 
@@ -363,55 +362,55 @@ public sealed class _ISBSDKBaseClassExEvents_SinkHelper : _ISBSDKBaseClassExEven
     /// The bool crosses the COM boundary as a marshalled boolean, and the handler receives only
     /// true or false.
     /// </summary>
-    public void OnDViTMultiPointerMode(int timeStamp, bool mPStatus)
+    public void OnDViTMultiPointerMode(int iBoardNumber, bool bMultiPointerModeOn)
     {
         if (m_OnDViTMultiPointerModeDelegate != null)
         {
-            m_OnDViTMultiPointerModeDelegate.Invoke(timeStamp, mPStatus);
+            m_OnDViTMultiPointerModeDelegate.Invoke(iBoardNumber, bMultiPointerModeOn);
             return;
         }
 
         return;
     }
 
-    public void OnRightMouse(int timeStamp)
+    public void OnRightMouse(int iPointerID)
     {
         if (m_OnRightMouseDelegate != null)
         {
-            m_OnRightMouseDelegate.Invoke(timeStamp);
+            m_OnRightMouseDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnMiddleMouse(int timeStamp)
+    public void OnMiddleMouse(int iPointerID)
     {
         if (m_OnMiddleMouseDelegate != null)
         {
-            m_OnMiddleMouseDelegate.Invoke(timeStamp);
+            m_OnMiddleMouseDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnFloatMouse(int timeStamp)
+    public void OnFloatMouse(int iPointerID)
     {
         if (m_OnFloatMouseDelegate != null)
         {
-            m_OnFloatMouseDelegate.Invoke(timeStamp);
+            m_OnFloatMouseDelegate.Invoke(iPointerID);
             return;
         }
 
         return;
     }
 
-    public void OnKeyboard(int timeStamp)
+    public void OnKeyboard(int iPointerID)
     {
         if (m_OnKeyboardDelegate != null)
         {
-            m_OnKeyboardDelegate.Invoke(timeStamp);
+            m_OnKeyboardDelegate.Invoke(iPointerID);
             return;
         }
 
