@@ -38,9 +38,9 @@ namespace VallaVan
             IConnectionPoint pConnectionPoint = null;
             // Interface ID of the outgoing event interface requested from the container; every
             // event on this provider shares the connection point found with it.
-            Guid riid = new Guid(new byte[] { 30, 0x11, 0x95, 0x93, 0x1a, 0x38, 0x5b, 0x4d, 0x91, 0xde, 0xe7, 0x77, 6, 0xa5, 0x43, 0x85 });
+            Guid riid = typeof(_ISBSDKBaseClass2Events).GUID;
             ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPoint = pConnectionPoint;
             // The list is created only after FindConnectionPoint returns. A failed lookup
             // therefore leaves m_aEventSinkHelpers null together with m_ConnectionPoint.
             this.m_aEventSinkHelpers = new ArrayList();

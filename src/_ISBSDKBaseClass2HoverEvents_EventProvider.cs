@@ -246,29 +246,11 @@ namespace VallaVan
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ConnectionPoint = (IConnectionPoint)null;
+            IConnectionPoint ConnectionPoint = null;
             // IID of the outgoing interface that FindConnectionPoint looks up on the container.
-            Guid guid = new Guid(new byte[]
-            {
-                234,
-                69,
-                53,
-                9,
-                209,
-                109,
-                31,
-                79,
-                140,
-                239,
-                230,
-                234,
-                69,
-                213,
-                151,
-                55
-            });
+            Guid guid = typeof(_ISBSDKBaseClass2HoverEvents).GUID;
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out ConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)ConnectionPoint;
+            this.m_ConnectionPoint = ConnectionPoint;
             // A new list is made on each connect. Every sink from an earlier connection was
             // unadvised before the old list was dropped.
             this.m_aEventSinkHelpers = new ArrayList();

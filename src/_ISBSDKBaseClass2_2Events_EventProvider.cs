@@ -37,32 +37,12 @@ namespace VallaVan
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid guid = default(Guid);
-			// These 16 bytes form the interface ID passed to FindConnectionPoint. The Guid
-			// constructor requires an array of exactly 16 bytes.
-			guid = new Guid(new byte[16]
-			{
-				186,
-				222,
-				9,
-				142,
-				212,
-				152,
-				116,
-				79,
-				158,
-				13,
-				2,
-				64,
-				85,
-				252,
-				123,
-				233
-			});
+			// The interface ID passed to FindConnectionPoint.
+			Guid guid = typeof(_ISBSDKBaseClass2_2Events).GUID;
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out connectionPoint);
 			// A failing FindConnectionPoint throws through interop before this assignment, so
 			// m_ConnectionPoint stays null and the next add calls Init again.
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// The list is created only here, so the first add after a full release starts from an
 			// empty list.
 			m_aEventSinkHelpers = new ArrayList();

@@ -29,9 +29,9 @@ internal sealed class _ISBSDKBaseClass2_3Events_EventProvider : _ISBSDKBaseClass
   System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
   // The interface identifier of the outgoing events interface. FindConnectionPoint takes this
   // identifier to select the matching connection point on the container.
-  System.Guid eventsGuid = new System.Guid(new byte[] {(byte)107,(byte)89,(byte)234,(byte)39,(byte)47,(byte)168,(byte)211,(byte)75,(byte)176,(byte)17,(byte)110,(byte)67,(byte)114,(byte)159,(byte)198,(byte)80});
+  System.Guid eventsGuid = typeof(_ISBSDKBaseClass2_3Events).GUID;
   ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid,out RetVal);
-  m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)RetVal;
+  m_ConnectionPoint = RetVal;
   // A new list replaces any earlier one. Every path that nulls the connection point also nulls the
   // list, so no sinks are lost here.
   m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -32,9 +32,8 @@ namespace VallaVan {
 		private void Init () {
 			
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-			// Interface id handed to FindConnectionPoint; the container matches it exactly, so
-			// these bytes must stay as they are.
-			Guid iid = new Guid (new byte [] { 0x3C, 0x22, 0x41, 0xA8, 0xE5, 0x53, 0x14, 0x47, 0xBB, 0xD8, 0xB7, 0x6E, 0x82, 0xC6, 0xA3, 0x8D });
+			// Interface id handed to FindConnectionPoint; the container matches it exactly.
+			Guid iid = typeof (_ISBSDKBaseClass2_4Events).GUID;
 			
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint (ref iid, out tmpConnectionPoint);
 			// Assigned only after the lookup returns, so a throw above leaves m_ConnectionPoint

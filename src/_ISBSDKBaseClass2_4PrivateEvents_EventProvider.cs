@@ -12,30 +12,11 @@ namespace VallaVan
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-			// These 16 bytes form the IID of the private events interface, in the byte order
-			// Guid(byte[]) expects. It differs from the window-state one, so the two providers use
-			// separate connection points.
-			System.Guid eventsGuid = new System.Guid(new byte[]
-			{
-			25,
-			55,
-			179,
-			112,
-			102,
-			242,
-			200,
-			65,
-			181,
-			230,
-			198,
-			155,
-			121,
-			62,
-			169,
-			186
-			});
+			// The IID of the private events interface. It differs from the window-state one, so the
+			// two providers use separate connection points.
+			System.Guid eventsGuid = typeof(_ISBSDKBaseClass2_4PrivateEvents).GUID;
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>

@@ -17,30 +17,11 @@ namespace VallaVan
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-			// These 16 bytes form the IID of the outgoing events interface, in the byte order the
-			// Guid(byte[]) constructor expects. Init asks the container held by the weak reference
-			// for the connection point of that IID.
-			System.Guid eventsGuid = new System.Guid(new byte[]
-			{
-			241,
-			239,
-			248,
-			116,
-			184,
-			6,
-			204,
-			65,
-			181,
-			221,
-			193,
-			96,
-			29,
-			235,
-			131,
-			129
-			});
+			// The IID of the outgoing events interface. Init asks the container held by the weak
+			// reference for the connection point of that IID.
+			System.Guid eventsGuid = typeof(_ISBSDKBaseClass2_4WindowStateEvents).GUID;
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// A new list is made whenever Init runs, pairing it with the new connection point. No
 			// helper survives a full release.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -32,31 +32,11 @@ namespace VallaVan
         private void Init()
         {
         ComTypes.IConnectionPoint connectionPoint = null;
-        Guid tmp_UUID;
-        // These sixteen bytes are the IID passed to FindConnectionPoint. Guid(byte[]) requires
-        // exactly 16 elements, so the array length must stay 16.
-        Byte[] tmpBytes = new Byte[16];
-        tmpBytes[0] = 121;
-        tmpBytes[1] = 79;
-        tmpBytes[2] = 65;
-        tmpBytes[3] = 229;
-        tmpBytes[4] = 92;
-        tmpBytes[5] = 71;
-        tmpBytes[6] = 205;
-        tmpBytes[7] = 71;
-        tmpBytes[8] = 135;
-        tmpBytes[9] = 174;
-        tmpBytes[10] = 17;
-        tmpBytes[11] = 108;
-        tmpBytes[12] = 161;
-        tmpBytes[13] = 147;
-        tmpBytes[14] = 191;
-        tmpBytes[15] = 21;
         // Passed by ref to FindConnectionPoint, which looks up the container's connection point
         // for this IID.
-        tmp_UUID = new Guid(tmpBytes);
+        Guid tmp_UUID = typeof(_ISBSDKBaseClassEvents).GUID;
         ((ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp_UUID, out connectionPoint);
-        m_ConnectionPoint = (ComTypes.IConnectionPoint) connectionPoint;
+        m_ConnectionPoint = connectionPoint;
         // The list is created only after the lookup succeeds. A failed lookup leaves both fields
         // null, so the next add tries Init again.
         m_aEventSinkHelpers = new ArrayList();

@@ -1041,18 +1041,13 @@ namespace VallaVan
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pcp;
             // Interface ID of the outgoing event interface whose connection point is requested.
-            // The 16 bytes are read in the layout the Guid(byte[]) constructor defines.
-            Guid uuid = new Guid(new byte[] {
-                0x27, 0xc6, 0xc0, 0xe8, 160, 0x2c, 0xd7, 0x4e, 0x9c, 0xb9, 0xa4, 0x4f, 0x60, 13, 0x3d,
-                0x76
-             });
+            Guid uuid = typeof(_ISBSDKBaseClassExEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
                 this.m_wkConnectionPointContainer.Target).
                 FindConnectionPoint(ref uuid, out pcp);
             // Both fields are set by the end of Init. The add_ methods rely on this when they call
             // Advise and Add straight after.
-            this.m_ConnectionPoint =
-                (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pcp;
+            this.m_ConnectionPoint = pcp;
             // A fresh list for each attach cycle, since the previous list was dropped together
             // with the connection point.
             this.m_aEventSinkHelpers = new ArrayList();
