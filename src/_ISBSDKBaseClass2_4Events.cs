@@ -19,8 +19,6 @@ namespace VallaVan
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.DocumentationRules", "SA1616:ElementReturnValueDocumentationMustHaveText", Justification = "These are COM imports, handled via macro.")]
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.DocumentationRules", "SA1617:VoidReturnValueMustNotBeDocumented", Justification = "These are COM imports, handled via macro.")]
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.DocumentationRules", "SA1618:GenericTypeParametersMustBeDocumented", Justification = "These are COM imports, handled via macro.")]
-	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.DocumentationRules", "SA1618:GenericTypeParametersMustBeDocumented", Justification = "These are COM imports, handled via macro.")]
-	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.DocumentationRules", "SA1618:GenericTypeParametersMustBeDocumented", Justification = "These are COM imports, handled via macro.")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _ISBSDKBaseClass2_4Events
