@@ -165,207 +165,207 @@ namespace VallaVan
         public virtual extern void QUAVEDEXSetDViTTrackerMode([In] int iBoardNumber, [In] bool bOn);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClass2Events_OnXYDownEventHandler A_1);
+        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClass2Events_OnXYDownEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClass2Events_OnXYDownEventHandler A_1);
+        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClass2Events_OnXYDownEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClass2Events_OnXYMoveEventHandler A_1);
+        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClass2Events_OnXYMoveEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClass2Events_OnXYMoveEventHandler A_1);
+        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClass2Events_OnXYMoveEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClass2Events_OnXYUpEventHandler A_1);
+        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClass2Events_OnXYUpEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClass2Events_OnXYUpEventHandler A_1);
+        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClass2Events_OnXYUpEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClass2Events_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClass2Events_OnXYNonProjectedDownEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClass2Events_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClass2Events_OnXYNonProjectedDownEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClass2Events_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClass2Events_OnXYNonProjectedMoveEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClass2Events_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClass2Events_OnXYNonProjectedMoveEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClass2Events_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClass2Events_OnXYNonProjectedUpEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClass2Events_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClass2Events_OnXYNonProjectedUpEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClass2Events_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClass2Events_OnXMLAnnotationEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClass2Events_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClass2Events_OnXMLAnnotationEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClass2Events_OnNoToolEventHandler A_1);
+        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClass2Events_OnNoToolEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClass2Events_OnNoToolEventHandler A_1);
+        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClass2Events_OnNoToolEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnPen([In] _ISBSDKBaseClass2Events_OnPenEventHandler A_1);
+        public virtual extern void add_OnPen([In] _ISBSDKBaseClass2Events_OnPenEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnPen([In] _ISBSDKBaseClass2Events_OnPenEventHandler A_1);
+        public virtual extern void remove_OnPen([In] _ISBSDKBaseClass2Events_OnPenEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnEraser([In] _ISBSDKBaseClass2Events_OnEraserEventHandler A_1);
+        public virtual extern void add_OnEraser([In] _ISBSDKBaseClass2Events_OnEraserEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClass2Events_OnEraserEventHandler A_1);
+        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClass2Events_OnEraserEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClass2Events_OnRectangleEventHandler A_1);
+        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClass2Events_OnRectangleEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClass2Events_OnRectangleEventHandler A_1);
+        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClass2Events_OnRectangleEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnLine([In] _ISBSDKBaseClass2Events_OnLineEventHandler A_1);
+        public virtual extern void add_OnLine([In] _ISBSDKBaseClass2Events_OnLineEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnLine([In] _ISBSDKBaseClass2Events_OnLineEventHandler A_1);
+        public virtual extern void remove_OnLine([In] _ISBSDKBaseClass2Events_OnLineEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnCircle([In] _ISBSDKBaseClass2Events_OnCircleEventHandler A_1);
+        public virtual extern void add_OnCircle([In] _ISBSDKBaseClass2Events_OnCircleEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClass2Events_OnCircleEventHandler A_1);
+        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClass2Events_OnCircleEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnPrint([In] _ISBSDKBaseClass2Events_OnPrintEventHandler A_1);
+        public virtual extern void add_OnPrint([In] _ISBSDKBaseClass2Events_OnPrintEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClass2Events_OnPrintEventHandler A_1);
+        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClass2Events_OnPrintEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnNext([In] _ISBSDKBaseClass2Events_OnNextEventHandler A_1);
+        public virtual extern void add_OnNext([In] _ISBSDKBaseClass2Events_OnNextEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnNext([In] _ISBSDKBaseClass2Events_OnNextEventHandler A_1);
+        public virtual extern void remove_OnNext([In] _ISBSDKBaseClass2Events_OnNextEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClass2Events_OnPreviousEventHandler A_1);
+        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClass2Events_OnPreviousEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClass2Events_OnPreviousEventHandler A_1);
+        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClass2Events_OnPreviousEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnClear([In] _ISBSDKBaseClass2Events_OnClearEventHandler A_1);
+        public virtual extern void add_OnClear([In] _ISBSDKBaseClass2Events_OnClearEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnClear([In] _ISBSDKBaseClass2Events_OnClearEventHandler A_1);
+        public virtual extern void remove_OnClear([In] _ISBSDKBaseClass2Events_OnClearEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnBoardStatusChange([In] _ISBSDKBaseClass2Events_OnBoardStatusChangeEventHandler A_1);
+        public virtual extern void add_OnBoardStatusChange([In] _ISBSDKBaseClass2Events_OnBoardStatusChangeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnBoardStatusChange([In] _ISBSDKBaseClass2Events_OnBoardStatusChangeEventHandler A_1);
+        public virtual extern void remove_OnBoardStatusChange([In] _ISBSDKBaseClass2Events_OnBoardStatusChangeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXMLToolChange([In] _ISBSDKBaseClass2Events_OnXMLToolChangeEventHandler A_1);
+        public virtual extern void add_OnXMLToolChange([In] _ISBSDKBaseClass2Events_OnXMLToolChangeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXMLToolChange([In] _ISBSDKBaseClass2Events_OnXMLToolChangeEventHandler A_1);
+        public virtual extern void remove_OnXMLToolChange([In] _ISBSDKBaseClass2Events_OnXMLToolChangeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClass2Events_OnXYDownRawEventHandler A_1);
+        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClass2Events_OnXYDownRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClass2Events_OnXYDownRawEventHandler A_1);
+        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClass2Events_OnXYDownRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClass2Events_OnXYMoveRawEventHandler A_1);
+        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClass2Events_OnXYMoveRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClass2Events_OnXYMoveRawEventHandler A_1);
+        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClass2Events_OnXYMoveRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClass2Events_OnXYUpRawEventHandler A_1);
+        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClass2Events_OnXYUpRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClass2Events_OnXYUpRawEventHandler A_1);
+        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClass2Events_OnXYUpRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClass2Events_OnDViTTrackerDataEventHandler A_1);
+        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClass2Events_OnDViTTrackerDataEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClass2Events_OnDViTTrackerDataEventHandler A_1);
+        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClass2Events_OnDViTTrackerDataEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2Events_OnDViTRawWidthHeightEventHandler A_1);
+        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2Events_OnDViTRawWidthHeightEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2Events_OnDViTRawWidthHeightEventHandler A_1);
+        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2Events_OnDViTRawWidthHeightEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2Events_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2Events_OnDViTAspectRatioAndDeltaAnglesEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2Events_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2Events_OnDViTAspectRatioAndDeltaAnglesEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2Events_OnDViTMultiPointerModeEventHandler A_1);
+        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2Events_OnDViTMultiPointerModeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2Events_OnDViTMultiPointerModeEventHandler A_1);
+        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2Events_OnDViTMultiPointerModeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClass2Events_OnRightMouseEventHandler A_1);
+        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClass2Events_OnRightMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClass2Events_OnRightMouseEventHandler A_1);
+        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClass2Events_OnRightMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClass2Events_OnMiddleMouseEventHandler A_1);
+        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClass2Events_OnMiddleMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClass2Events_OnMiddleMouseEventHandler A_1);
+        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClass2Events_OnMiddleMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClass2Events_OnFloatMouseEventHandler A_1);
+        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClass2Events_OnFloatMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClass2Events_OnFloatMouseEventHandler A_1);
+        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClass2Events_OnFloatMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClass2Events_OnKeyboardEventHandler A_1);
+        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClass2Events_OnKeyboardEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClass2Events_OnKeyboardEventHandler A_1);
+        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClass2Events_OnKeyboardEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnMouseStateChange([In] _ISBSDKBaseClass2Events_OnMouseStateChangeEventHandler A_1);
+        public virtual extern void add_OnMouseStateChange([In] _ISBSDKBaseClass2Events_OnMouseStateChangeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnMouseStateChange([In] _ISBSDKBaseClass2Events_OnMouseStateChangeEventHandler A_1);
+        public virtual extern void remove_OnMouseStateChange([In] _ISBSDKBaseClass2Events_OnMouseStateChangeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYHover([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverEventHandler A_1);
+        public virtual extern void add_OnXYHover([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYHover([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverEventHandler A_1);
+        public virtual extern void remove_OnXYHover([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYNonProjectedHover([In] _ISBSDKBaseClass2HoverEvents_OnXYNonProjectedHoverEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedHover([In] _ISBSDKBaseClass2HoverEvents_OnXYNonProjectedHoverEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYNonProjectedHover([In] _ISBSDKBaseClass2HoverEvents_OnXYNonProjectedHoverEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedHover([In] _ISBSDKBaseClass2HoverEvents_OnXYNonProjectedHoverEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void add_OnXYHoverRaw([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverRawEventHandler A_1);
+        public virtual extern void add_OnXYHoverRaw([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void remove_OnXYHoverRaw([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverRawEventHandler A_1);
+        public virtual extern void remove_OnXYHoverRaw([In] _ISBSDKBaseClass2HoverEvents_OnXYHoverRawEventHandler value);
     }
 }

@@ -110,160 +110,160 @@ namespace VallaVan
         [DispId(0x29), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void QUAVEDEXGetBoardCapabilities([In] int iBoardNumber, [In] _SBCSDK_BOARD_CAPABILITIES iCapability);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClass2_3Events_OnXYDownEventHandler A_1);
+        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClass2_3Events_OnXYDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClass2_3Events_OnXYDownEventHandler A_1);
+        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClass2_3Events_OnXYDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClass2_3Events_OnXYMoveEventHandler A_1);
+        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClass2_3Events_OnXYMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClass2_3Events_OnXYMoveEventHandler A_1);
+        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClass2_3Events_OnXYMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClass2_3Events_OnXYUpEventHandler A_1);
+        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClass2_3Events_OnXYUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClass2_3Events_OnXYUpEventHandler A_1);
+        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClass2_3Events_OnXYUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClass2_3Events_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClass2_3Events_OnXMLAnnotationEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClass2_3Events_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClass2_3Events_OnXMLAnnotationEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClass2_3Events_OnNoToolEventHandler A_1);
+        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClass2_3Events_OnNoToolEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClass2_3Events_OnNoToolEventHandler A_1);
+        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClass2_3Events_OnNoToolEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPen([In] _ISBSDKBaseClass2_3Events_OnPenEventHandler A_1);
+        public virtual extern void add_OnPen([In] _ISBSDKBaseClass2_3Events_OnPenEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPen([In] _ISBSDKBaseClass2_3Events_OnPenEventHandler A_1);
+        public virtual extern void remove_OnPen([In] _ISBSDKBaseClass2_3Events_OnPenEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnEraser([In] _ISBSDKBaseClass2_3Events_OnEraserEventHandler A_1);
+        public virtual extern void add_OnEraser([In] _ISBSDKBaseClass2_3Events_OnEraserEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClass2_3Events_OnEraserEventHandler A_1);
+        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClass2_3Events_OnEraserEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClass2_3Events_OnRectangleEventHandler A_1);
+        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClass2_3Events_OnRectangleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClass2_3Events_OnRectangleEventHandler A_1);
+        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClass2_3Events_OnRectangleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnLine([In] _ISBSDKBaseClass2_3Events_OnLineEventHandler A_1);
+        public virtual extern void add_OnLine([In] _ISBSDKBaseClass2_3Events_OnLineEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnLine([In] _ISBSDKBaseClass2_3Events_OnLineEventHandler A_1);
+        public virtual extern void remove_OnLine([In] _ISBSDKBaseClass2_3Events_OnLineEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnCircle([In] _ISBSDKBaseClass2_3Events_OnCircleEventHandler A_1);
+        public virtual extern void add_OnCircle([In] _ISBSDKBaseClass2_3Events_OnCircleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClass2_3Events_OnCircleEventHandler A_1);
+        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClass2_3Events_OnCircleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPrint([In] _ISBSDKBaseClass2_3Events_OnPrintEventHandler A_1);
+        public virtual extern void add_OnPrint([In] _ISBSDKBaseClass2_3Events_OnPrintEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClass2_3Events_OnPrintEventHandler A_1);
+        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClass2_3Events_OnPrintEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnNext([In] _ISBSDKBaseClass2_3Events_OnNextEventHandler A_1);
+        public virtual extern void add_OnNext([In] _ISBSDKBaseClass2_3Events_OnNextEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnNext([In] _ISBSDKBaseClass2_3Events_OnNextEventHandler A_1);
+        public virtual extern void remove_OnNext([In] _ISBSDKBaseClass2_3Events_OnNextEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClass2_3Events_OnPreviousEventHandler A_1);
+        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClass2_3Events_OnPreviousEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClass2_3Events_OnPreviousEventHandler A_1);
+        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClass2_3Events_OnPreviousEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnClear([In] _ISBSDKBaseClass2_3Events_OnClearEventHandler A_1);
+        public virtual extern void add_OnClear([In] _ISBSDKBaseClass2_3Events_OnClearEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnClear([In] _ISBSDKBaseClass2_3Events_OnClearEventHandler A_1);
+        public virtual extern void remove_OnClear([In] _ISBSDKBaseClass2_3Events_OnClearEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnBoardStatusChange([In] _ISBSDKBaseClass2_3Events_OnBoardStatusChangeEventHandler A_1);
+        public virtual extern void add_OnBoardStatusChange([In] _ISBSDKBaseClass2_3Events_OnBoardStatusChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnBoardStatusChange([In] _ISBSDKBaseClass2_3Events_OnBoardStatusChangeEventHandler A_1);
+        public virtual extern void remove_OnBoardStatusChange([In] _ISBSDKBaseClass2_3Events_OnBoardStatusChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXMLToolChange([In] _ISBSDKBaseClass2_3Events_OnXMLToolChangeEventHandler A_1);
+        public virtual extern void add_OnXMLToolChange([In] _ISBSDKBaseClass2_3Events_OnXMLToolChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXMLToolChange([In] _ISBSDKBaseClass2_3Events_OnXMLToolChangeEventHandler A_1);
+        public virtual extern void remove_OnXMLToolChange([In] _ISBSDKBaseClass2_3Events_OnXMLToolChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClass2_3Events_OnXYDownRawEventHandler A_1);
+        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClass2_3Events_OnXYDownRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClass2_3Events_OnXYDownRawEventHandler A_1);
+        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClass2_3Events_OnXYDownRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClass2_3Events_OnXYMoveRawEventHandler A_1);
+        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClass2_3Events_OnXYMoveRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClass2_3Events_OnXYMoveRawEventHandler A_1);
+        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClass2_3Events_OnXYMoveRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClass2_3Events_OnXYUpRawEventHandler A_1);
+        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClass2_3Events_OnXYUpRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClass2_3Events_OnXYUpRawEventHandler A_1);
+        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClass2_3Events_OnXYUpRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClass2_3Events_OnDViTTrackerDataEventHandler A_1);
+        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClass2_3Events_OnDViTTrackerDataEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClass2_3Events_OnDViTTrackerDataEventHandler A_1);
+        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClass2_3Events_OnDViTTrackerDataEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2_3Events_OnDViTRawWidthHeightEventHandler A_1);
+        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2_3Events_OnDViTRawWidthHeightEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2_3Events_OnDViTRawWidthHeightEventHandler A_1);
+        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2_3Events_OnDViTRawWidthHeightEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2_3Events_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2_3Events_OnDViTAspectRatioAndDeltaAnglesEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2_3Events_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2_3Events_OnDViTAspectRatioAndDeltaAnglesEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2_3Events_OnDViTMultiPointerModeEventHandler A_1);
+        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2_3Events_OnDViTMultiPointerModeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2_3Events_OnDViTMultiPointerModeEventHandler A_1);
+        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2_3Events_OnDViTMultiPointerModeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClass2_3Events_OnRightMouseEventHandler A_1);
+        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClass2_3Events_OnRightMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClass2_3Events_OnRightMouseEventHandler A_1);
+        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClass2_3Events_OnRightMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClass2_3Events_OnMiddleMouseEventHandler A_1);
+        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClass2_3Events_OnMiddleMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClass2_3Events_OnMiddleMouseEventHandler A_1);
+        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClass2_3Events_OnMiddleMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClass2_3Events_OnFloatMouseEventHandler A_1);
+        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClass2_3Events_OnFloatMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClass2_3Events_OnFloatMouseEventHandler A_1);
+        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClass2_3Events_OnFloatMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClass2_3Events_OnKeyboardEventHandler A_1);
+        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClass2_3Events_OnKeyboardEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClass2_3Events_OnKeyboardEventHandler A_1);
+        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClass2_3Events_OnKeyboardEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnMouseStateChange([In] _ISBSDKBaseClass2_3Events_OnMouseStateChangeEventHandler A_1);
+        public virtual extern void add_OnMouseStateChange([In] _ISBSDKBaseClass2_3Events_OnMouseStateChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnMouseStateChange([In] _ISBSDKBaseClass2_3Events_OnMouseStateChangeEventHandler A_1);
+        public virtual extern void remove_OnMouseStateChange([In] _ISBSDKBaseClass2_3Events_OnMouseStateChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYHover([In] _ISBSDKBaseClass2_3Events_OnXYHoverEventHandler A_1);
+        public virtual extern void add_OnXYHover([In] _ISBSDKBaseClass2_3Events_OnXYHoverEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYHover([In] _ISBSDKBaseClass2_3Events_OnXYHoverEventHandler A_1);
+        public virtual extern void remove_OnXYHover([In] _ISBSDKBaseClass2_3Events_OnXYHoverEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedHover([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedHoverEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedHover([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedHoverEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedHover([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedHoverEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedHover([In] _ISBSDKBaseClass2_3Events_OnXYNonProjectedHoverEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYHoverRaw([In] _ISBSDKBaseClass2_3Events_OnXYHoverRawEventHandler A_1);
+        public virtual extern void add_OnXYHoverRaw([In] _ISBSDKBaseClass2_3Events_OnXYHoverRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYHoverRaw([In] _ISBSDKBaseClass2_3Events_OnXYHoverRawEventHandler A_1);
+        public virtual extern void remove_OnXYHoverRaw([In] _ISBSDKBaseClass2_3Events_OnXYHoverRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnMultiPointContact([In] _ISBSDKBaseClass2_3Events_OnMultiPointContactEventHandler A_1);
+        public virtual extern void add_OnMultiPointContact([In] _ISBSDKBaseClass2_3Events_OnMultiPointContactEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnMultiPointContact([In] _ISBSDKBaseClass2_3Events_OnMultiPointContactEventHandler A_1);
+        public virtual extern void remove_OnMultiPointContact([In] _ISBSDKBaseClass2_3Events_OnMultiPointContactEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnGestureDown([In] _ISBSDKBaseClass2_3Events_OnGestureDownEventHandler A_1);
+        public virtual extern void add_OnGestureDown([In] _ISBSDKBaseClass2_3Events_OnGestureDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnGestureDown([In] _ISBSDKBaseClass2_3Events_OnGestureDownEventHandler A_1);
+        public virtual extern void remove_OnGestureDown([In] _ISBSDKBaseClass2_3Events_OnGestureDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnGestureMove([In] _ISBSDKBaseClass2_3Events_OnGestureMoveEventHandler A_1);
+        public virtual extern void add_OnGestureMove([In] _ISBSDKBaseClass2_3Events_OnGestureMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnGestureMove([In] _ISBSDKBaseClass2_3Events_OnGestureMoveEventHandler A_1);
+        public virtual extern void remove_OnGestureMove([In] _ISBSDKBaseClass2_3Events_OnGestureMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnGestureUp([In] _ISBSDKBaseClass2_3Events_OnGestureUpEventHandler A_1);
+        public virtual extern void add_OnGestureUp([In] _ISBSDKBaseClass2_3Events_OnGestureUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnGestureUp([In] _ISBSDKBaseClass2_3Events_OnGestureUpEventHandler A_1);
+        public virtual extern void remove_OnGestureUp([In] _ISBSDKBaseClass2_3Events_OnGestureUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnBoardCapabilities([In] _ISBSDKBaseClass2_3Events_OnBoardCapabilitiesEventHandler A_1);
+        public virtual extern void add_OnBoardCapabilities([In] _ISBSDKBaseClass2_3Events_OnBoardCapabilitiesEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnBoardCapabilities([In] _ISBSDKBaseClass2_3Events_OnBoardCapabilitiesEventHandler A_1);
+        public virtual extern void remove_OnBoardCapabilities([In] _ISBSDKBaseClass2_3Events_OnBoardCapabilitiesEventHandler value);
     }
 }

@@ -194,180 +194,180 @@ namespace VallaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void QUAVEDEXSendVideoDisplayWindow([In] int hAttachedWnd, [In] bool iActive, [In] int iBoardNum);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClass2_4Events_OnXYDownEventHandler A_1);
+        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClass2_4Events_OnXYDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClass2_4Events_OnXYDownEventHandler A_1);
+        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClass2_4Events_OnXYDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClass2_4Events_OnXYMoveEventHandler A_1);
+        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClass2_4Events_OnXYMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClass2_4Events_OnXYMoveEventHandler A_1);
+        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClass2_4Events_OnXYMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClass2_4Events_OnXYUpEventHandler A_1);
+        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClass2_4Events_OnXYUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClass2_4Events_OnXYUpEventHandler A_1);
+        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClass2_4Events_OnXYUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClass2_4Events_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClass2_4Events_OnXMLAnnotationEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClass2_4Events_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClass2_4Events_OnXMLAnnotationEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClass2_4Events_OnNoToolEventHandler A_1);
+        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClass2_4Events_OnNoToolEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClass2_4Events_OnNoToolEventHandler A_1);
+        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClass2_4Events_OnNoToolEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPen([In] _ISBSDKBaseClass2_4Events_OnPenEventHandler A_1);
+        public virtual extern void add_OnPen([In] _ISBSDKBaseClass2_4Events_OnPenEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPen([In] _ISBSDKBaseClass2_4Events_OnPenEventHandler A_1);
+        public virtual extern void remove_OnPen([In] _ISBSDKBaseClass2_4Events_OnPenEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnEraser([In] _ISBSDKBaseClass2_4Events_OnEraserEventHandler A_1);
+        public virtual extern void add_OnEraser([In] _ISBSDKBaseClass2_4Events_OnEraserEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClass2_4Events_OnEraserEventHandler A_1);
+        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClass2_4Events_OnEraserEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClass2_4Events_OnRectangleEventHandler A_1);
+        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClass2_4Events_OnRectangleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClass2_4Events_OnRectangleEventHandler A_1);
+        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClass2_4Events_OnRectangleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnLine([In] _ISBSDKBaseClass2_4Events_OnLineEventHandler A_1);
+        public virtual extern void add_OnLine([In] _ISBSDKBaseClass2_4Events_OnLineEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnLine([In] _ISBSDKBaseClass2_4Events_OnLineEventHandler A_1);
+        public virtual extern void remove_OnLine([In] _ISBSDKBaseClass2_4Events_OnLineEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnCircle([In] _ISBSDKBaseClass2_4Events_OnCircleEventHandler A_1);
+        public virtual extern void add_OnCircle([In] _ISBSDKBaseClass2_4Events_OnCircleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClass2_4Events_OnCircleEventHandler A_1);
+        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClass2_4Events_OnCircleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPrint([In] _ISBSDKBaseClass2_4Events_OnPrintEventHandler A_1);
+        public virtual extern void add_OnPrint([In] _ISBSDKBaseClass2_4Events_OnPrintEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClass2_4Events_OnPrintEventHandler A_1);
+        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClass2_4Events_OnPrintEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnNext([In] _ISBSDKBaseClass2_4Events_OnNextEventHandler A_1);
+        public virtual extern void add_OnNext([In] _ISBSDKBaseClass2_4Events_OnNextEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnNext([In] _ISBSDKBaseClass2_4Events_OnNextEventHandler A_1);
+        public virtual extern void remove_OnNext([In] _ISBSDKBaseClass2_4Events_OnNextEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClass2_4Events_OnPreviousEventHandler A_1);
+        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClass2_4Events_OnPreviousEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClass2_4Events_OnPreviousEventHandler A_1);
+        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClass2_4Events_OnPreviousEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnClear([In] _ISBSDKBaseClass2_4Events_OnClearEventHandler A_1);
+        public virtual extern void add_OnClear([In] _ISBSDKBaseClass2_4Events_OnClearEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnClear([In] _ISBSDKBaseClass2_4Events_OnClearEventHandler A_1);
+        public virtual extern void remove_OnClear([In] _ISBSDKBaseClass2_4Events_OnClearEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnBoardStatusChange([In] _ISBSDKBaseClass2_4Events_OnBoardStatusChangeEventHandler A_1);
+        public virtual extern void add_OnBoardStatusChange([In] _ISBSDKBaseClass2_4Events_OnBoardStatusChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnBoardStatusChange([In] _ISBSDKBaseClass2_4Events_OnBoardStatusChangeEventHandler A_1);
+        public virtual extern void remove_OnBoardStatusChange([In] _ISBSDKBaseClass2_4Events_OnBoardStatusChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXMLToolChange([In] _ISBSDKBaseClass2_4Events_OnXMLToolChangeEventHandler A_1);
+        public virtual extern void add_OnXMLToolChange([In] _ISBSDKBaseClass2_4Events_OnXMLToolChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXMLToolChange([In] _ISBSDKBaseClass2_4Events_OnXMLToolChangeEventHandler A_1);
+        public virtual extern void remove_OnXMLToolChange([In] _ISBSDKBaseClass2_4Events_OnXMLToolChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClass2_4Events_OnXYDownRawEventHandler A_1);
+        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClass2_4Events_OnXYDownRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClass2_4Events_OnXYDownRawEventHandler A_1);
+        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClass2_4Events_OnXYDownRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClass2_4Events_OnXYMoveRawEventHandler A_1);
+        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClass2_4Events_OnXYMoveRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClass2_4Events_OnXYMoveRawEventHandler A_1);
+        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClass2_4Events_OnXYMoveRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClass2_4Events_OnXYUpRawEventHandler A_1);
+        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClass2_4Events_OnXYUpRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClass2_4Events_OnXYUpRawEventHandler A_1);
+        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClass2_4Events_OnXYUpRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClass2_4Events_OnDViTTrackerDataEventHandler A_1);
+        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClass2_4Events_OnDViTTrackerDataEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClass2_4Events_OnDViTTrackerDataEventHandler A_1);
+        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClass2_4Events_OnDViTTrackerDataEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2_4Events_OnDViTRawWidthHeightEventHandler A_1);
+        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2_4Events_OnDViTRawWidthHeightEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2_4Events_OnDViTRawWidthHeightEventHandler A_1);
+        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClass2_4Events_OnDViTRawWidthHeightEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2_4Events_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2_4Events_OnDViTAspectRatioAndDeltaAnglesEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2_4Events_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClass2_4Events_OnDViTAspectRatioAndDeltaAnglesEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2_4Events_OnDViTMultiPointerModeEventHandler A_1);
+        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2_4Events_OnDViTMultiPointerModeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2_4Events_OnDViTMultiPointerModeEventHandler A_1);
+        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClass2_4Events_OnDViTMultiPointerModeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClass2_4Events_OnRightMouseEventHandler A_1);
+        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClass2_4Events_OnRightMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClass2_4Events_OnRightMouseEventHandler A_1);
+        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClass2_4Events_OnRightMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClass2_4Events_OnMiddleMouseEventHandler A_1);
+        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClass2_4Events_OnMiddleMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClass2_4Events_OnMiddleMouseEventHandler A_1);
+        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClass2_4Events_OnMiddleMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClass2_4Events_OnFloatMouseEventHandler A_1);
+        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClass2_4Events_OnFloatMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClass2_4Events_OnFloatMouseEventHandler A_1);
+        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClass2_4Events_OnFloatMouseEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClass2_4Events_OnKeyboardEventHandler A_1);
+        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClass2_4Events_OnKeyboardEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClass2_4Events_OnKeyboardEventHandler A_1);
+        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClass2_4Events_OnKeyboardEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnMouseStateChange([In] _ISBSDKBaseClass2_4Events_OnMouseStateChangeEventHandler A_1);
+        public virtual extern void add_OnMouseStateChange([In] _ISBSDKBaseClass2_4Events_OnMouseStateChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnMouseStateChange([In] _ISBSDKBaseClass2_4Events_OnMouseStateChangeEventHandler A_1);
+        public virtual extern void remove_OnMouseStateChange([In] _ISBSDKBaseClass2_4Events_OnMouseStateChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYHover([In] _ISBSDKBaseClass2_4Events_OnXYHoverEventHandler A_1);
+        public virtual extern void add_OnXYHover([In] _ISBSDKBaseClass2_4Events_OnXYHoverEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYHover([In] _ISBSDKBaseClass2_4Events_OnXYHoverEventHandler A_1);
+        public virtual extern void remove_OnXYHover([In] _ISBSDKBaseClass2_4Events_OnXYHoverEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedHover([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedHoverEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedHover([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedHoverEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedHover([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedHoverEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedHover([In] _ISBSDKBaseClass2_4Events_OnXYNonProjectedHoverEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYHoverRaw([In] _ISBSDKBaseClass2_4Events_OnXYHoverRawEventHandler A_1);
+        public virtual extern void add_OnXYHoverRaw([In] _ISBSDKBaseClass2_4Events_OnXYHoverRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYHoverRaw([In] _ISBSDKBaseClass2_4Events_OnXYHoverRawEventHandler A_1);
+        public virtual extern void remove_OnXYHoverRaw([In] _ISBSDKBaseClass2_4Events_OnXYHoverRawEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnMultiPointContact([In] _ISBSDKBaseClass2_4Events_OnMultiPointContactEventHandler A_1);
+        public virtual extern void add_OnMultiPointContact([In] _ISBSDKBaseClass2_4Events_OnMultiPointContactEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnMultiPointContact([In] _ISBSDKBaseClass2_4Events_OnMultiPointContactEventHandler A_1);
+        public virtual extern void remove_OnMultiPointContact([In] _ISBSDKBaseClass2_4Events_OnMultiPointContactEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnGestureDown([In] _ISBSDKBaseClass2_4Events_OnGestureDownEventHandler A_1);
+        public virtual extern void add_OnGestureDown([In] _ISBSDKBaseClass2_4Events_OnGestureDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnGestureDown([In] _ISBSDKBaseClass2_4Events_OnGestureDownEventHandler A_1);
+        public virtual extern void remove_OnGestureDown([In] _ISBSDKBaseClass2_4Events_OnGestureDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnGestureMove([In] _ISBSDKBaseClass2_4Events_OnGestureMoveEventHandler A_1);
+        public virtual extern void add_OnGestureMove([In] _ISBSDKBaseClass2_4Events_OnGestureMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnGestureMove([In] _ISBSDKBaseClass2_4Events_OnGestureMoveEventHandler A_1);
+        public virtual extern void remove_OnGestureMove([In] _ISBSDKBaseClass2_4Events_OnGestureMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnGestureUp([In] _ISBSDKBaseClass2_4Events_OnGestureUpEventHandler A_1);
+        public virtual extern void add_OnGestureUp([In] _ISBSDKBaseClass2_4Events_OnGestureUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnGestureUp([In] _ISBSDKBaseClass2_4Events_OnGestureUpEventHandler A_1);
+        public virtual extern void remove_OnGestureUp([In] _ISBSDKBaseClass2_4Events_OnGestureUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnBoardCapabilities([In] _ISBSDKBaseClass2_4Events_OnBoardCapabilitiesEventHandler A_1);
+        public virtual extern void add_OnBoardCapabilities([In] _ISBSDKBaseClass2_4Events_OnBoardCapabilitiesEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnBoardCapabilities([In] _ISBSDKBaseClass2_4Events_OnBoardCapabilitiesEventHandler A_1);
+        public virtual extern void remove_OnBoardCapabilities([In] _ISBSDKBaseClass2_4Events_OnBoardCapabilitiesEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnProximityStateChange([In] _ISBSDKBaseClass2_4Events_OnProximityStateChangeEventHandler A_1);
+        public virtual extern void add_OnProximityStateChange([In] _ISBSDKBaseClass2_4Events_OnProximityStateChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnProximityStateChange([In] _ISBSDKBaseClass2_4Events_OnProximityStateChangeEventHandler A_1);
+        public virtual extern void remove_OnProximityStateChange([In] _ISBSDKBaseClass2_4Events_OnProximityStateChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnWindowState([In] _ISBSDKBaseClass2_4WindowStateEvents_OnWindowStateEventHandler A_1);
+        public virtual extern void add_OnWindowState([In] _ISBSDKBaseClass2_4WindowStateEvents_OnWindowStateEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnWindowState([In] _ISBSDKBaseClass2_4WindowStateEvents_OnWindowStateEventHandler A_1);
+        public virtual extern void remove_OnWindowState([In] _ISBSDKBaseClass2_4WindowStateEvents_OnWindowStateEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnVolume([In] _ISBSDKBaseClass2_4PrivateEvents_OnVolumeEventHandler A_1);
+        public virtual extern void add_OnVolume([In] _ISBSDKBaseClass2_4PrivateEvents_OnVolumeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnVolume([In] _ISBSDKBaseClass2_4PrivateEvents_OnVolumeEventHandler A_1);
+        public virtual extern void remove_OnVolume([In] _ISBSDKBaseClass2_4PrivateEvents_OnVolumeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnMute([In] _ISBSDKBaseClass2_4PrivateEvents_OnMuteEventHandler A_1);
+        public virtual extern void add_OnMute([In] _ISBSDKBaseClass2_4PrivateEvents_OnMuteEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnMute([In] _ISBSDKBaseClass2_4PrivateEvents_OnMuteEventHandler A_1);
+        public virtual extern void remove_OnMute([In] _ISBSDKBaseClass2_4PrivateEvents_OnMuteEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnBubbleNotification([In] _ISBSDKBaseClass2_4PrivateEvents_OnBubbleNotificationEventHandler A_1);
+        public virtual extern void add_OnBubbleNotification([In] _ISBSDKBaseClass2_4PrivateEvents_OnBubbleNotificationEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnBubbleNotification([In] _ISBSDKBaseClass2_4PrivateEvents_OnBubbleNotificationEventHandler A_1);
+        public virtual extern void remove_OnBubbleNotification([In] _ISBSDKBaseClass2_4PrivateEvents_OnBubbleNotificationEventHandler value);
     }
 }

@@ -73,76 +73,76 @@ namespace VallaVan
         [DispId(0x12)]
         public virtual extern void QUAVEDEXGetCurrentTool();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClassEvents_OnXYDownEventHandler A_1);
+        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClassEvents_OnXYDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClassEvents_OnXYDownEventHandler A_1);
+        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClassEvents_OnXYDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClassEvents_OnXYMoveEventHandler A_1);
+        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClassEvents_OnXYMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClassEvents_OnXYMoveEventHandler A_1);
+        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClassEvents_OnXYMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClassEvents_OnXYUpEventHandler A_1);
+        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClassEvents_OnXYUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClassEvents_OnXYUpEventHandler A_1);
+        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClassEvents_OnXYUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClassEvents_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClassEvents_OnXYNonProjectedDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClassEvents_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClassEvents_OnXYNonProjectedDownEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClassEvents_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClassEvents_OnXYNonProjectedMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClassEvents_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClassEvents_OnXYNonProjectedMoveEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClassEvents_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClassEvents_OnXYNonProjectedUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClassEvents_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClassEvents_OnXYNonProjectedUpEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClassEvents_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClassEvents_OnXMLAnnotationEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClassEvents_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClassEvents_OnXMLAnnotationEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClassEvents_OnNoToolEventHandler A_1);
+        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClassEvents_OnNoToolEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClassEvents_OnNoToolEventHandler A_1);
+        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClassEvents_OnNoToolEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPen([In] _ISBSDKBaseClassEvents_OnPenEventHandler A_1);
+        public virtual extern void add_OnPen([In] _ISBSDKBaseClassEvents_OnPenEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPen([In] _ISBSDKBaseClassEvents_OnPenEventHandler A_1);
+        public virtual extern void remove_OnPen([In] _ISBSDKBaseClassEvents_OnPenEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnEraser([In] _ISBSDKBaseClassEvents_OnEraserEventHandler A_1);
+        public virtual extern void add_OnEraser([In] _ISBSDKBaseClassEvents_OnEraserEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClassEvents_OnEraserEventHandler A_1);
+        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClassEvents_OnEraserEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClassEvents_OnRectangleEventHandler A_1);
+        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClassEvents_OnRectangleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClassEvents_OnRectangleEventHandler A_1);
+        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClassEvents_OnRectangleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnLine([In] _ISBSDKBaseClassEvents_OnLineEventHandler A_1);
+        public virtual extern void add_OnLine([In] _ISBSDKBaseClassEvents_OnLineEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnLine([In] _ISBSDKBaseClassEvents_OnLineEventHandler A_1);
+        public virtual extern void remove_OnLine([In] _ISBSDKBaseClassEvents_OnLineEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnCircle([In] _ISBSDKBaseClassEvents_OnCircleEventHandler A_1);
+        public virtual extern void add_OnCircle([In] _ISBSDKBaseClassEvents_OnCircleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClassEvents_OnCircleEventHandler A_1);
+        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClassEvents_OnCircleEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPrint([In] _ISBSDKBaseClassEvents_OnPrintEventHandler A_1);
+        public virtual extern void add_OnPrint([In] _ISBSDKBaseClassEvents_OnPrintEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClassEvents_OnPrintEventHandler A_1);
+        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClassEvents_OnPrintEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnNext([In] _ISBSDKBaseClassEvents_OnNextEventHandler A_1);
+        public virtual extern void add_OnNext([In] _ISBSDKBaseClassEvents_OnNextEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnNext([In] _ISBSDKBaseClassEvents_OnNextEventHandler A_1);
+        public virtual extern void remove_OnNext([In] _ISBSDKBaseClassEvents_OnNextEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClassEvents_OnPreviousEventHandler A_1);
+        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClassEvents_OnPreviousEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClassEvents_OnPreviousEventHandler A_1);
+        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClassEvents_OnPreviousEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnClear([In] _ISBSDKBaseClassEvents_OnClearEventHandler A_1);
+        public virtual extern void add_OnClear([In] _ISBSDKBaseClassEvents_OnClearEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnClear([In] _ISBSDKBaseClassEvents_OnClearEventHandler A_1);
+        public virtual extern void remove_OnClear([In] _ISBSDKBaseClassEvents_OnClearEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnQUAVEDEXBoardStatusChange([In] _ISBSDKBaseClassEvents_OnQUAVEDEXBoardStatusChangeEventHandler A_1);
+        public virtual extern void add_OnQUAVEDEXBoardStatusChange([In] _ISBSDKBaseClassEvents_OnQUAVEDEXBoardStatusChangeEventHandler value);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnQUAVEDEXBoardStatusChange([In] _ISBSDKBaseClassEvents_OnQUAVEDEXBoardStatusChangeEventHandler A_1);
+        public virtual extern void remove_OnQUAVEDEXBoardStatusChange([In] _ISBSDKBaseClassEvents_OnQUAVEDEXBoardStatusChangeEventHandler value);
     }
 }

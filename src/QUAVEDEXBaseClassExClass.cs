@@ -125,177 +125,177 @@ namespace VallaVan
         public virtual extern void QUAVEDEXGetMultiPointerMode([In] int iBoardNumber);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClassExEvents_OnXYDownEventHandler A_1);
+        public virtual extern void add_OnXYDown([In] _ISBSDKBaseClassExEvents_OnXYDownEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClassExEvents_OnXYMoveEventHandler A_1);
+        public virtual extern void add_OnXYMove([In] _ISBSDKBaseClassExEvents_OnXYMoveEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedDown([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedDownEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedMove([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedMoveEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void add_OnXYNonProjectedUp([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedUpEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClassExEvents_OnXYUpEventHandler A_1);
+        public virtual extern void add_OnXYUp([In] _ISBSDKBaseClassExEvents_OnXYUpEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClassExEvents_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void add_OnXMLAnnotation([In] _ISBSDKBaseClassExEvents_OnXMLAnnotationEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClassExEvents_OnNoToolEventHandler A_1);
+        public virtual extern void add_OnNoTool([In] _ISBSDKBaseClassExEvents_OnNoToolEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPen([In] _ISBSDKBaseClassExEvents_OnPenEventHandler A_1);
+        public virtual extern void add_OnPen([In] _ISBSDKBaseClassExEvents_OnPenEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnEraser([In] _ISBSDKBaseClassExEvents_OnEraserEventHandler A_1);
+        public virtual extern void add_OnEraser([In] _ISBSDKBaseClassExEvents_OnEraserEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClassExEvents_OnRectangleEventHandler A_1);
+        public virtual extern void add_OnRectangle([In] _ISBSDKBaseClassExEvents_OnRectangleEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnLine([In] _ISBSDKBaseClassExEvents_OnLineEventHandler A_1);
+        public virtual extern void add_OnLine([In] _ISBSDKBaseClassExEvents_OnLineEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnCircle([In] _ISBSDKBaseClassExEvents_OnCircleEventHandler A_1);
+        public virtual extern void add_OnCircle([In] _ISBSDKBaseClassExEvents_OnCircleEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPrint([In] _ISBSDKBaseClassExEvents_OnPrintEventHandler A_1);
+        public virtual extern void add_OnPrint([In] _ISBSDKBaseClassExEvents_OnPrintEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnNext([In] _ISBSDKBaseClassExEvents_OnNextEventHandler A_1);
+        public virtual extern void add_OnNext([In] _ISBSDKBaseClassExEvents_OnNextEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClassExEvents_OnPreviousEventHandler A_1);
+        public virtual extern void add_OnPrevious([In] _ISBSDKBaseClassExEvents_OnPreviousEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnClear([In] _ISBSDKBaseClassExEvents_OnClearEventHandler A_1);
+        public virtual extern void add_OnClear([In] _ISBSDKBaseClassExEvents_OnClearEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnQUAVEDEXBoardStatusChange([In] _ISBSDKBaseClassExEvents_OnQUAVEDEXBoardStatusChangeEventHandler A_1);
+        public virtual extern void add_OnQUAVEDEXBoardStatusChange([In] _ISBSDKBaseClassExEvents_OnQUAVEDEXBoardStatusChangeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClassExEvents_OnXYDownRawEventHandler A_1);
+        public virtual extern void add_OnXYDownRaw([In] _ISBSDKBaseClassExEvents_OnXYDownRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClassExEvents_OnXYMoveRawEventHandler A_1);
+        public virtual extern void add_OnXYMoveRaw([In] _ISBSDKBaseClassExEvents_OnXYMoveRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClassExEvents_OnXYUpRawEventHandler A_1);
+        public virtual extern void add_OnXYUpRaw([In] _ISBSDKBaseClassExEvents_OnXYUpRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClassExEvents_OnDViTTrackerDataEventHandler A_1);
+        public virtual extern void add_OnDViTTrackerData([In] _ISBSDKBaseClassExEvents_OnDViTTrackerDataEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClassExEvents_OnDViTRawWidthHeightEventHandler A_1);
+        public virtual extern void add_OnDViTRawWidthHeight([In] _ISBSDKBaseClassExEvents_OnDViTRawWidthHeightEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClassExEvents_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+        public virtual extern void add_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClassExEvents_OnDViTAspectRatioAndDeltaAnglesEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClassExEvents_OnDViTMultiPointerModeEventHandler A_1);
+        public virtual extern void add_OnDViTMultiPointerMode([In] _ISBSDKBaseClassExEvents_OnDViTMultiPointerModeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClassExEvents_OnRightMouseEventHandler A_1);
+        public virtual extern void add_OnRightMouse([In] _ISBSDKBaseClassExEvents_OnRightMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClassExEvents_OnMiddleMouseEventHandler A_1);
+        public virtual extern void add_OnMiddleMouse([In] _ISBSDKBaseClassExEvents_OnMiddleMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClassExEvents_OnFloatMouseEventHandler A_1);
+        public virtual extern void add_OnFloatMouse([In] _ISBSDKBaseClassExEvents_OnFloatMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClassExEvents_OnKeyboardEventHandler A_1);
+        public virtual extern void add_OnKeyboard([In] _ISBSDKBaseClassExEvents_OnKeyboardEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClassExEvents_OnXYDownEventHandler A_1);
+        public virtual extern void remove_OnXYDown([In] _ISBSDKBaseClassExEvents_OnXYDownEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClassExEvents_OnXYMoveEventHandler A_1);
+        public virtual extern void remove_OnXYMove([In] _ISBSDKBaseClassExEvents_OnXYMoveEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedDownEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedDown([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedDownEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedMoveEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedMove([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedMoveEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedUpEventHandler A_1);
+        public virtual extern void remove_OnXYNonProjectedUp([In] _ISBSDKBaseClassExEvents_OnXYNonProjectedUpEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClassExEvents_OnXYUpEventHandler A_1);
+        public virtual extern void remove_OnXYUp([In] _ISBSDKBaseClassExEvents_OnXYUpEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClassExEvents_OnXMLAnnotationEventHandler A_1);
+        public virtual extern void remove_OnXMLAnnotation([In] _ISBSDKBaseClassExEvents_OnXMLAnnotationEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClassExEvents_OnNoToolEventHandler A_1);
+        public virtual extern void remove_OnNoTool([In] _ISBSDKBaseClassExEvents_OnNoToolEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPen([In] _ISBSDKBaseClassExEvents_OnPenEventHandler A_1);
+        public virtual extern void remove_OnPen([In] _ISBSDKBaseClassExEvents_OnPenEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClassExEvents_OnEraserEventHandler A_1);
+        public virtual extern void remove_OnEraser([In] _ISBSDKBaseClassExEvents_OnEraserEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClassExEvents_OnRectangleEventHandler A_1);
+        public virtual extern void remove_OnRectangle([In] _ISBSDKBaseClassExEvents_OnRectangleEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnLine([In] _ISBSDKBaseClassExEvents_OnLineEventHandler A_1);
+        public virtual extern void remove_OnLine([In] _ISBSDKBaseClassExEvents_OnLineEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClassExEvents_OnCircleEventHandler A_1);
+        public virtual extern void remove_OnCircle([In] _ISBSDKBaseClassExEvents_OnCircleEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClassExEvents_OnPrintEventHandler A_1);
+        public virtual extern void remove_OnPrint([In] _ISBSDKBaseClassExEvents_OnPrintEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnNext([In] _ISBSDKBaseClassExEvents_OnNextEventHandler A_1);
+        public virtual extern void remove_OnNext([In] _ISBSDKBaseClassExEvents_OnNextEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClassExEvents_OnPreviousEventHandler A_1);
+        public virtual extern void remove_OnPrevious([In] _ISBSDKBaseClassExEvents_OnPreviousEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnClear([In] _ISBSDKBaseClassExEvents_OnClearEventHandler A_1);
+        public virtual extern void remove_OnClear([In] _ISBSDKBaseClassExEvents_OnClearEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnQUAVEDEXBoardStatusChange([In] _ISBSDKBaseClassExEvents_OnQUAVEDEXBoardStatusChangeEventHandler A_1);
+        public virtual extern void remove_OnQUAVEDEXBoardStatusChange([In] _ISBSDKBaseClassExEvents_OnQUAVEDEXBoardStatusChangeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClassExEvents_OnXYDownRawEventHandler A_1);
+        public virtual extern void remove_OnXYDownRaw([In] _ISBSDKBaseClassExEvents_OnXYDownRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClassExEvents_OnXYMoveRawEventHandler A_1);
+        public virtual extern void remove_OnXYMoveRaw([In] _ISBSDKBaseClassExEvents_OnXYMoveRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClassExEvents_OnXYUpRawEventHandler A_1);
+        public virtual extern void remove_OnXYUpRaw([In] _ISBSDKBaseClassExEvents_OnXYUpRawEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClassExEvents_OnDViTTrackerDataEventHandler A_1);
+        public virtual extern void remove_OnDViTTrackerData([In] _ISBSDKBaseClassExEvents_OnDViTTrackerDataEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClassExEvents_OnDViTRawWidthHeightEventHandler A_1);
+        public virtual extern void remove_OnDViTRawWidthHeight([In] _ISBSDKBaseClassExEvents_OnDViTRawWidthHeightEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClassExEvents_OnDViTAspectRatioAndDeltaAnglesEventHandler A_1);
+        public virtual extern void remove_OnDViTAspectRatioAndDeltaAngles([In] _ISBSDKBaseClassExEvents_OnDViTAspectRatioAndDeltaAnglesEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClassExEvents_OnDViTMultiPointerModeEventHandler A_1);
+        public virtual extern void remove_OnDViTMultiPointerMode([In] _ISBSDKBaseClassExEvents_OnDViTMultiPointerModeEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClassExEvents_OnRightMouseEventHandler A_1);
+        public virtual extern void remove_OnRightMouse([In] _ISBSDKBaseClassExEvents_OnRightMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClassExEvents_OnMiddleMouseEventHandler A_1);
+        public virtual extern void remove_OnMiddleMouse([In] _ISBSDKBaseClassExEvents_OnMiddleMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClassExEvents_OnFloatMouseEventHandler A_1);
+        public virtual extern void remove_OnFloatMouse([In] _ISBSDKBaseClassExEvents_OnFloatMouseEventHandler value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClassExEvents_OnKeyboardEventHandler A_1);
+        public virtual extern void remove_OnKeyboard([In] _ISBSDKBaseClassExEvents_OnKeyboardEventHandler value);
     }
 }
