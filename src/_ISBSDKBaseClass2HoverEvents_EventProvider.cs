@@ -36,7 +36,7 @@ namespace VallaVan
             {
                 // Locks on the provider itself. lockTaken lets the finally block exit the monitor
                 // only if it was actually entered.
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -54,7 +54,7 @@ namespace VallaVan
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -68,7 +68,7 @@ namespace VallaVan
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     // count is read before RemoveAt. The loop breaks right after the removal, so
@@ -77,7 +77,7 @@ namespace VallaVan
                     for (int index = 0; index < count; ++index)
                     {
                         _ISBSDKBaseClass2HoverEvents_SinkHelper sinkHelper = (_ISBSDKBaseClass2HoverEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_OnXYHoverDelegate != null && sinkHelper.m_OnXYHoverDelegate.Equals((object)eh))
+                        if (sinkHelper.m_OnXYHoverDelegate != null && sinkHelper.m_OnXYHoverDelegate.Equals(eh))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -86,9 +86,9 @@ namespace VallaVan
                             // nulled, so the next add calls Init again.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                                 break;
                             }
                             break;
@@ -100,7 +100,7 @@ namespace VallaVan
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -110,7 +110,7 @@ namespace VallaVan
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -126,7 +126,7 @@ namespace VallaVan
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -136,22 +136,22 @@ namespace VallaVan
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; ++index)
                     {
                         _ISBSDKBaseClass2HoverEvents_SinkHelper sinkHelper = (_ISBSDKBaseClass2HoverEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_OnXYNonProjectedHoverDelegate != null && sinkHelper.m_OnXYNonProjectedHoverDelegate.Equals((object)eh))
+                        if (sinkHelper.m_OnXYNonProjectedHoverDelegate != null && sinkHelper.m_OnXYNonProjectedHoverDelegate.Equals(eh))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                                 break;
                             }
                             break;
@@ -163,7 +163,7 @@ namespace VallaVan
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace VallaVan
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -189,7 +189,7 @@ namespace VallaVan
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -199,22 +199,22 @@ namespace VallaVan
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; ++index)
                     {
                         _ISBSDKBaseClass2HoverEvents_SinkHelper sinkHelper = (_ISBSDKBaseClass2HoverEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (sinkHelper.m_OnXYHoverRawDelegate != null && sinkHelper.m_OnXYHoverRawDelegate.Equals((object)eh))
+                        if (sinkHelper.m_OnXYHoverRawDelegate != null && sinkHelper.m_OnXYHoverRawDelegate.Equals(eh))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                                 break;
                             }
                             break;
@@ -226,7 +226,7 @@ namespace VallaVan
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace VallaVan
         /// </summary>
         public _ISBSDKBaseClass2HoverEvents_EventProvider(object container)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(IConnectionPointContainer)container, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container, false);
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace VallaVan
         public void Dispose()
         {
             this.Finalize();
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }
