@@ -26,12 +26,12 @@ internal sealed class _ISBSDKBaseClass2_3Events_EventProvider : _ISBSDKBaseClass
  /// called only while the lock is held and only when m_ConnectionPoint is null.
  /// </summary>
  private void Init() {
-  System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
+  System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
   // The interface identifier of the outgoing events interface. FindConnectionPoint takes this
   // identifier to select the matching connection point on the container.
   System.Guid eventsGuid = typeof(_ISBSDKBaseClass2_3Events).GUID;
-  ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid,out RetVal);
-  m_ConnectionPoint = RetVal;
+  ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid,out connectionPoint);
+  m_ConnectionPoint = connectionPoint;
   // A new list replaces any earlier one. Every path that nulls the connection point also nulls the
   // list, so no sinks are lost here.
   m_aEventSinkHelpers = new System.Collections.ArrayList();
