@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-// VallaVan
-
 namespace VallaVan
 {
 	/// <summary>
